@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Threading.Tasks;
-using System.Windows;
+using System.Windows.Forms;
 
 namespace InsuranceSmS
 {
