@@ -1,10 +1,9 @@
-using Insurance;
 using InsuranceSmS;
 using InsuranceSmS.Classes;
-using InsuranceSmS.Classes.GSMYuboto;
 using InsuranceSmS.Classes.ViberYuboto;
 using Microsoft.Win32;
 using System;
+using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -24,6 +23,304 @@ namespace InsuranceSmS
 {
 	public partial class Form1 : Form
 	{
+		// The program's folder (ending in a path separator) and file, for the update check.
+		internal string appPath = AppDomain.CurrentDomain.BaseDirectory;
+		internal string appName = "InsuranceSmS.exe";
+		private string ShortName = "InsuranceSmS";
+
+		public Form1()
+		{
+			InitializeComponent();
+		}
+
+		private void Form1_Load(object sender, EventArgs e)
+		{
+			try
+			{
+				Globals.Form1 = this;
+				InitReadFromIni();
+				this.SetupPanel.Visible = false;
+				this.tabForms.Visible = false;
+				this.LoginPanel.Size = new Size(this.ExpandLoginPanel.Right + 10, this.ExpandLoginPanel.Bottom + 10);
+				Globals.PlaceControlAInMiddleOfB(this.LoginPanel, this);
+				this.LoginPanel.Visible = true;
+				this.LoginPanel.BringToFront();
+				if (this.LoginUserNameText.Text.Length > 0) this.LoginPasswordText.Select();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message + " Form1_Load");
+			}
+		}
+
+		private void Form1_Resize(object sender, EventArgs e)
+		{
+			if (this.LoginPanel.Visible) Globals.PlaceControlAInMiddleOfB(this.LoginPanel, this);
+		}
+
+		private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			Globals.conn?.Dispose();
+		}
+
+		/// <summary>
+		/// Writes one key of appSettings into the program's .config and reloads the section, so
+		/// ConfigurationManager.AppSettings gives the new value at once.
+		/// </summary>
+		internal void UpdateSetting(string key, string value)
+		{
+			Configuration configuration = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+			if (configuration.AppSettings.Settings[key] == null)
+			{
+				configuration.AppSettings.Settings.Add(key, value);
+			}
+			else
+			{
+				configuration.AppSettings.Settings[key].Value = value;
+			}
+			configuration.Save(ConfigurationSaveMode.Modified);
+			ConfigurationManager.RefreshSection("appSettings");
+		}
+
+		private string ReadPassword(string key)
+		{
+			string stored = ConfigurationManager.AppSettings[key];
+			return string.IsNullOrEmpty(stored) ? "" : SSTCryptographer.Decrypt(stored, Globals.encryptpass);
+		}
+
+		/// <summary>
+		/// Puts every setting that SaveParams writes back into its control, and the login fields
+		/// into the login panel.
+		/// </summary>
+		private void InitReadFromIni()
+		{
+			try
+			{
+				var settings = ConfigurationManager.AppSettings;
+				// General
+				this.UseSqlLite.Checked = Convert.ToBoolean(settings["UseSqlLite"]);
+				this.AutoNameCheck.Checked = Convert.ToBoolean(settings["AutoNameCheck"]);
+
+				// SMS
+				this.UseGlobalSmS.Checked = Convert.ToBoolean(settings["UseGlobalSmS"]);
+				this.UseOpenVox.Checked = Convert.ToBoolean(settings["UseOpenVox"]);
+				this.UseViber.Checked = Convert.ToBoolean(settings["UseViber"]);
+				this.SmsUserName.Text = settings["SmsUserName"];
+				this.SmsPassword.Text = ReadPassword("SmsPassword");
+				this.SmSName.Text = settings["SmSName"];
+				this.SmSDelay.Text = settings["SmSDelay"];
+				this.UnitNotifyLimit.Text = settings["UnitNotifyLimit"];
+				this.OpenVoxIp.Text = settings["OpenVoxIp"];
+				this.OpenVoxUserName.Text = settings["OpenVoxUserName"];
+				this.OpenVoxPassword.Text = ReadPassword("OpenVoxPassword");
+				this.OpenVoxDelay.Text = settings["OpenVoxDelay"];
+				this.AllGsm.Checked = Convert.ToBoolean(settings["AllGsm"]);
+				this.Gsm1.Checked = Convert.ToBoolean(settings["Gsm1"]);
+				this.Gsm2.Checked = Convert.ToBoolean(settings["Gsm2"]);
+				UseGlobalSmS_Click(null, null);
+
+				// Viber
+				this.ViberSender.Text = settings["ViberSender"];
+				this.SmSSender.Text = settings["SmSSender"];
+				this.ViberAPIKey.Text = settings["ViberAPIKey"];
+				this.ViberUrl.Text = settings["ViberUrl"];
+				this.ViberCallBackUrl.Text = settings["ViberCallBackUrl"];
+				this.ViberStatusUrl.Text = settings["ViberStatusUrl"];
+				this.UploadUrl.Text = settings["UploadUrl"];
+				this.SynchViberLogOnStart.Checked = Convert.ToBoolean(settings["SynchViberLogOnStart"]);
+				this.UseVoice.Checked = Convert.ToBoolean(settings["UseVoice"]);
+
+				// SettingsFbc
+				this.GridFontSize.Text = settings["GridFontSize"];
+				this.FactoryFbc.Text = settings["FactoryFbc"];
+				this.CcFbc.Text = settings["CcFbc"];
+				this.ValueFbc.Text = settings["ValueFbc"];
+				this.FbcPolicySmSDateMark.Text = settings["FbcPolicySmSDateMark"];
+				this.IwCarBranch.Text = settings["IwCarBranch"];
+				this.FbcCarCustom1.Text = settings["FbcCarCustom1"];
+				this.FbcCarCustom2.Text = settings["FbcCarCustom2"];
+				this.FbcCarCustom1Label.Text = settings["FbcCarCustom1Label"];
+				this.FbcCarCustom2Label.Text = settings["FbcCarCustom2Label"];
+				this.Prosfonisi.Text = settings["Prosfonisi"];
+				this.IwUpdateAllow.Checked = Convert.ToBoolean(settings["IwUpdateAllow"]);
+				this.IwPanel.Enabled = this.IwUpdateAllow.Checked;
+				this.IwSmSAction.Text = settings["IwSmSAction"];
+				this.IwSmSTextCheck.Checked = Convert.ToBoolean(settings["IwSmSTextCheck"]);
+
+				//FIRE
+				this.FireAddressFbc.Text = settings["FireAddressFbc"];
+				this.FireCityFbc.Text = settings["FireCityFbc"];
+				this.FirePrefectureFbc.Text = settings["FirePrefectureFbc"];
+				this.FireAreaFbc.Text = settings["FireAreaFbc"];
+				this.FireTkFbc.Text = settings["FireTkFbc"];
+				this.FireField1Fbc.Text = settings["FireField1Fbc"];
+				this.FireField2Fbc.Text = settings["FireField2Fbc"];
+				this.FbcFirePolicySmSDateMark.Text = settings["FbcFirePolicySmSDateMark"];
+				this.IwFireBranch.Text = settings["IwFireBranch"];
+				this.IwFireFbc.Text = settings["IwFireFbc"];
+
+				// CRM
+				this.CrmDataBaseName.Text = settings["CrmDataBaseName"];
+				this.UseCrmLiteDb.Checked = Convert.ToBoolean(settings["UseCrmLiteDb"]);
+				UseCrmLiteDb_Click(null, null);
+
+				Globals.useSqlLite = this.UseSqlLite.Checked;
+				Globals.useCrmLiteDb = this.UseCrmLiteDb.Checked;
+				Globals.crmDataBaseName = this.CrmDataBaseName.Text.Trim();
+				int.TryParse(this.GridFontSize.Text, out Globals.GridFontSize);
+
+				// Login
+				this.LoginPathText.Text = settings["LoginPath"];
+				this.LoginDatabaseText.Text = settings["LoginDatabase"];
+				this.LoginUserNameText.Text = settings["LoginUserName"];
+				this.LoginPasswordText.Text = ReadPassword("LoginPassword");
+				this.SavePassword.Checked = Convert.ToBoolean(settings["SavePassword"]);
+				this.DebugMode.Checked = Convert.ToBoolean(settings["DebugMode"]);
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message + " InitReadFromIni");
+			}
+		}
+
+		private void LoginPanelEnterButton_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				Cursor.Current = Cursors.WaitCursor;
+				DBO login = new DBO
+				{
+					DBpath = this.LoginPathText.Text.Trim(),
+					DataBaseName = this.LoginDatabaseText.Text.Trim(),
+					UserName = this.LoginUserNameText.Text.Trim(),
+					PassWord = this.LoginPasswordText.Text
+				};
+				login.Fetch_dt("select 1");
+				Globals.conn = login;
+
+				UpdateSetting("LoginPath", login.DBpath);
+				UpdateSetting("LoginDatabase", login.DataBaseName);
+				UpdateSetting("LoginUserName", login.UserName);
+				UpdateSetting("LoginPassword", this.SavePassword.Checked ? SSTCryptographer.Encrypt(login.PassWord, Globals.encryptpass) : "");
+				this.LoginPanel.Visible = false;
+				StartApplication();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(this.DebugMode.Checked ? ex.ToString() : ex.Message, "Login");
+			}
+			finally
+			{
+				Cursor.Current = Cursors.Default;
+			}
+		}
+
+		/// <summary>
+		/// The main window's start-up after a good login.
+		/// </summary>
+		private async void StartApplication()
+		{
+			try
+			{
+				CreateMenu();
+				CreateToolBar();
+				this.tabForms.ImageList = this.imageList1;
+				this.tabForms.TabPages.Remove(this.RemoveMe);
+				this.tabForms.Bounds = this.SetupPanel.Bounds;
+				this.tabForms.Anchor = this.SetupPanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+				this.tabForms.Visible = true;
+				InitiateTextPanel();
+				InitiateSmSLog();
+				InitDiagPage();
+				VerifyCarFbc();
+				if (Globals.useSqlLite)
+				{
+					await SendLogObject.CreateSqlLiteSendLogObjectTable();
+					await PolicyObject.CreateSqlLitePolicyObjectTable();
+				}
+				if (this.AutoNameCheck.Checked) this.NameBackWorker.RunWorkerAsync();
+				if (this.SynchViberLogOnStart.Checked) BackGroundViberTasks();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message + " StartApplication");
+			}
+		}
+
+		private void LoginPanelCancelButton_Click(object sender, EventArgs e)
+		{
+			this.Close();
+		}
+
+		private void ExpandLoginPanel_Click(object sender, EventArgs e)
+		{
+			// The server and database fields stand right of the Expand button.
+			bool expand = this.LoginPanel.Width < this.LoginDatabaseText.Right;
+			this.LoginPanel.Size = expand ? new Size(this.LoginDatabaseText.Right + 10, this.DebugMode.Bottom + 10) : new Size(this.ExpandLoginPanel.Right + 10, this.ExpandLoginPanel.Bottom + 10);
+			Globals.PlaceControlAInMiddleOfB(this.LoginPanel, this);
+		}
+
+		private void SavePassword_Click(object sender, EventArgs e)
+		{
+			UpdateSetting("SavePassword", this.SavePassword.Checked.ToString());
+			if (!this.SavePassword.Checked) UpdateSetting("LoginPassword", "");
+		}
+
+		private void PasswordLabel_Click(object sender, EventArgs e)
+		{
+			this.LoginPasswordText.UseSystemPasswordChar = !this.LoginPasswordText.UseSystemPasswordChar;
+		}
+
+		private void LoginPass_MouseClick(object sender, MouseEventArgs e)
+		{
+			this.LoginPasswordText.SelectAll();
+		}
+
+		private void DebugMode_CheckedChanged(object sender, EventArgs e)
+		{
+			UpdateSetting("DebugMode", this.DebugMode.Checked.ToString());
+		}
+
+		private void SetupPanel_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			try
+			{
+				switch (this.SetupPanel.SelectedTab?.Name)
+				{
+					case "TextTab":
+						InitiateTextPanel();
+						break;
+					case "ToolsTab":
+						InitDiagPage();
+						break;
+					case "SMSLogTab":
+						InitiateSmSLog();
+						break;
+					case "ViberLogTab":
+						FillViberLog();
+						break;
+					case "exitSetup":
+						this.SetupPanel.Visible = false;
+						this.tabForms.Visible = true;
+						this.tabForms.BringToFront();
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message + " SetupPanel_SelectedIndexChanged");
+			}
+		}
+
+		/// <summary>
+		/// The text of the licence-code mail to the vendor: the program and the machine and user
+		/// it runs for.
+		/// </summary>
+		private string GetSystemInfo(string shortName)
+		{
+			return shortName + " / " + Environment.MachineName + " / " + Environment.UserName;
+		}
+
 		/// <summary>
 		/// Saves every settings control in one pass. Any exception stops the remaining saves, so
 		/// settings written before the failing key stay saved and later ones keep their old values.

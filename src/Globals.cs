@@ -1135,9 +1135,9 @@ namespace InsuranceSmS
                             {
                                 ErrorCode = SendErrorCode,
                                 ErrorMessage = SendErrorDescription,
-                                Message = new List<Message>
+                                Message = new List<Classes.ViberYuboto.Message>
                                {
-                               new Message
+                               new Classes.ViberYuboto.Message
                                {
                                     Id = messageId,
                                     Status = messageStatus,

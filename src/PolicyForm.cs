@@ -504,7 +504,7 @@ namespace InsuranceSmS
                 WaitLabel.Visible = true;
                 // The result is not used; if GetResultsToSend throws, the wait label stays visible
                 // because hiding it is not in a finally block.
-                bool Temp = await GetResultsToSend();
+                await GetResultsToSend();
                 WaitLabel.Visible = false;
 
             }
