@@ -82,21 +82,19 @@ namespace InsuranceSmS
 			ConfigurationManager.RefreshSection("appSettings");
 		}
 
-		private string ReadPassword(string key)
-		{
-			string stored = ConfigurationManager.AppSettings[key];
-			return string.IsNullOrEmpty(stored) ? "" : SSTCryptographer.Decrypt(stored, Globals.encryptpass);
-		}
-
 		/// <summary>
 		/// Puts every setting that SaveParams writes back into its control, and the login fields
-		/// into the login panel.
+		/// into the login panel. It reads the .config file itself, so the values are the saved
+		/// ones even where the runtime keeps an older copy of appSettings.
 		/// </summary>
 		private void InitReadFromIni()
 		{
 			try
 			{
-				var settings = ConfigurationManager.AppSettings;
+				var stored = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings;
+				var settings = stored.AllKeys.ToDictionary(key => key, key => stored[key].Value);
+				// Passwords are stored encrypted with Globals.encryptpass; an empty one stays empty.
+				Func<string, string> ReadPassword = key => string.IsNullOrEmpty(settings[key]) ? "" : SSTCryptographer.Decrypt(settings[key], Globals.encryptpass);
 				// General
 				this.UseSqlLite.Checked = Convert.ToBoolean(settings["UseSqlLite"]);
 				this.AutoNameCheck.Checked = Convert.ToBoolean(settings["AutoNameCheck"]);

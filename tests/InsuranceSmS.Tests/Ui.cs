@@ -1,0 +1,26 @@
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace InsuranceSmS.Tests
+{
+    /// <summary>Reaches the forms' own controls and handlers, as a click would.</summary>
+    public static class Ui
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object form, string name) => (T)form.GetType().GetField(name, Any).GetValue(form);
+
+        public static object Call(object form, string method, params object[] args) => form.GetType().GetMethod(method, Any).Invoke(form, args);
+
+        public static void Click(object form, string handler) => Call(form, handler, null, System.EventArgs.Empty);
+
+        public static Form1 NewForm1()
+        {
+            Dialogs.Start();
+            var form = new Form1();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+    }
+}
