@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Data;
@@ -17,7 +18,7 @@ namespace InsuranceSmS
             {
                 Cursor.Current = Cursors.AppStarting;
                 string updatepath = appPath  + "\\"+ appName;
-                string UpdateAddress = "http://www.appvendor.example/Updates/";
+                string UpdateAddress = ConfigurationManager.AppSettings["UpdateAddress"];
                 string ActionIs = "";
 
                 DateTime localModifiedTime = File.GetLastWriteTime(updatepath);

@@ -760,11 +760,11 @@ namespace InsuranceSmS
                 string url = "";
                 if (senddate == "")
                 {
-                    url = "http://www.globalsms.gr/sms/sendSMS?username=" + UsrName + "&password=" + Paswrd + "&phone=" + number + "&senderId=" + SmSSenderName + "&title=" + header + "&message=" + body;
+                    url = System.Configuration.ConfigurationManager.AppSettings["GlobalSmsAddress"] + "/sms/sendSMS?username=" + UsrName + "&password=" + Paswrd + "&phone=" + number + "&senderId=" + SmSSenderName + "&title=" + header + "&message=" + body;
                 }
                 else
                 {
-                    url = "http://www.globalsms.gr/sms/sendSMS?username=" + UsrName + "&password=" + Paswrd + "&phone=" + number + "&senderId=" + SmSSenderName + "&message=" + body + "&schedulingDate=" + senddate + "&schedulingHour=" + sendhour + "&sendMinute=" + sendminute;
+                    url = System.Configuration.ConfigurationManager.AppSettings["GlobalSmsAddress"] + "/sms/sendSMS?username=" + UsrName + "&password=" + Paswrd + "&phone=" + number + "&senderId=" + SmSSenderName + "&message=" + body + "&schedulingDate=" + senddate + "&schedulingHour=" + sendhour + "&sendMinute=" + sendminute;
                 }
                 System.Text.Encoding encode = System.Text.Encoding.GetEncoding("utf-8");
                 HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
@@ -795,7 +795,7 @@ namespace InsuranceSmS
                     SmSSenderName = Form1.SmSName.Text.Trim(); })
                 );
 
-                string url = "http://5.175.6.159/sms/getBalance?username=" + UsrName + "&password=" + Paswrd;
+                string url = System.Configuration.ConfigurationManager.AppSettings["GlobalSmsBalanceAddress"] + "/sms/getBalance?username=" + UsrName + "&password=" + Paswrd;
                 System.Text.Encoding encode = System.Text.Encoding.GetEncoding("utf-8");
                 HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
                 HttpWebResponse resp = (HttpWebResponse)httpWebRequest.GetResponse();
@@ -817,7 +817,7 @@ namespace InsuranceSmS
             {
 
                 using (var client = new WebClient())
-                using (var stream = client.OpenRead("http://www.globalsms.gr"))
+                using (var stream = client.OpenRead(System.Configuration.ConfigurationManager.AppSettings["GlobalSmsAddress"]))
                 {
                     return true;
                 }

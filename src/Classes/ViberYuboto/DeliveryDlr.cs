@@ -111,7 +111,7 @@ namespace InsuranceSmS.Classes.ViberYuboto
                 DlrResponse dlrResponse = new DlrResponse();
                 // The id and key are appended unencoded, so they must contain no characters that
                 // need URL escaping.
-                string url = "https://services.yuboto.com/omni/v1/Dlr?id=" + id + "&apiKey=" + ViberAPIKey;
+                string url = System.Configuration.ConfigurationManager.AppSettings["ViberDlrAddress"] + "?id=" + id + "&apiKey=" + ViberAPIKey;
 
                 using (HttpClient client = new HttpClient())
                 {
