@@ -257,6 +257,7 @@ namespace InsuranceSmS
                 string squery = (Category.Text == "" ? "" : " and Fagents.Category='" + Category.Text.Replace("'", "''") + "'" + Environment.NewLine);
                 squery += (Group1.Text == "" ? "" : " and Fagents.Group1='" + Group1.Text.Replace("'", "''") + "'" + Environment.NewLine);
                 squery += (Group2.Text == "" ? "" : " and Fagents.Group2='" + Group2.Text.Replace("'", "''") + "'" + Environment.NewLine);
+                squery += (Supervisor.Text == "" ? "" : " and Fagents.supervisor=" + int.Parse(Supervisor.Text.Split(',')[1].Replace("(", "").Replace(")", "")) + Environment.NewLine);
                 // Keeps only digits and commas, so "12, 15a" becomes "12,15".
                 string codeException = new string(CodeException.Text.Where(ch => char.IsDigit(ch) || ch == ',').ToArray());
                 squery += (codeException == "" ? "" : " and Fagents.Code not in (" + codeException + ")" + Environment.NewLine);
@@ -483,7 +484,7 @@ namespace InsuranceSmS
             }
             // Only warns; sending is not blocked. "€" is stripped so the balance parses as a
             // decimal in the current culture.
-            if (Convert.ToDecimal(Globals.RestSmsUnitsGlobal().Replace("€", "")) < Convert.ToInt32(Globals.Form1.UnitNotifyLimit.Text))
+            if (Globals.Form1.UseGlobalSmS.Checked && Convert.ToDecimal(Globals.RestSmsUnitsGlobal().Replace("€", "")) < Convert.ToInt32(Globals.Form1.UnitNotifyLimit.Text))
             {
                 MessageBox.Show("Αριθμός Μονάδων σε όριο Προειδοποίησης.Ελέγξτε αν επαρκούν για την Αποστολή");
             }
@@ -539,7 +540,7 @@ namespace InsuranceSmS
                     return;
                 }
 
-                if (Convert.ToDecimal(Globals.RestSmsUnitsGlobal().Replace("€", "")) < Convert.ToInt32(Globals.Form1.UnitNotifyLimit.Text) && Globals.Form1.UseGlobalSmS.Checked)
+                if (Globals.Form1.UseGlobalSmS.Checked && Convert.ToDecimal(Globals.RestSmsUnitsGlobal().Replace("€", "")) < Convert.ToInt32(Globals.Form1.UnitNotifyLimit.Text))
                 {
                     MessageBox.Show("Αριθμός Μονάδων σε όριο Προειδοποίησης");
                 }
@@ -781,8 +782,8 @@ namespace InsuranceSmS
                         {
                             sendViaViber = Globals.Form1.UseViber.Checked;
                         });
-                        // With Global and Viber, a test stops after the first message and shows
-                        // the provider result.
+                        // On every channel a test stops after the first message and shows the
+                        // provider result.
                         if (sendViaGlobal)
                         {
                             SmSResult = Globals.SendSmsViaGlobal(MobileToSend, smsHeaderText, smSText, senddate, sendhour, sendminute);
@@ -797,6 +798,11 @@ namespace InsuranceSmS
                             Globals.SendOpenVoxSms(MobileToSend, smSText);
                             // The OpenVox path records OK without a returned status.
                             SmSResult = "OK";
+                            if (IsTestSend)
+                            {
+                                TestStatus.Text = SmSResult;
+                                break;
+                            }
                         }
                         else if (sendViaViber)
                         {
@@ -810,7 +816,6 @@ namespace InsuranceSmS
                             // agent is marked.
                             SmSResult = "OK";
                         }
-                        string EmailHeader = "";
                         SmSEmailHeader.Invoke((MethodInvoker)delegate
                         {
                             smsheadertext = Globals.ClearValueFromChars(SmSEmailHeader.Text.ToUpper().Trim(),false);
@@ -822,7 +827,7 @@ namespace InsuranceSmS
                             Module = 3,
                             ModuleCode = Convert.ToInt32(AgentCode),
                             MobileNo = MobileToSend,
-                            Header = EmailHeader,
+                            Header = smsheadertext,
                             Body = smSText,
                             Status = SmSResult,
                             StatusMessage = "",

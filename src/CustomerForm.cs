@@ -965,11 +965,13 @@ namespace InsuranceSmS
 				MessageBox.Show(errmsg.Message);
 			}
 		}
-		private async void SendBackGroundWorker_DoWork(object sender, DoWorkEventArgs e)
+		private void SendBackGroundWorker_DoWork(object sender, DoWorkEventArgs e)
 		{
 			try
 			{
-				await StartSendingSmSAsync(false);
+				// Wait blocks the worker thread until the async loop ends, so RunWorkerCompleted
+				// fires only after the last message.
+				StartSendingSmSAsync(false).Wait();
 			}
 			catch (Exception errmsg)
 			{

@@ -584,11 +584,13 @@ namespace InsuranceSmS
         /// This handler is async void, so DoWork returns to the worker at the first await inside
         /// StartSendingSmSAsync.
         /// </summary>
-        private async void SendBackGroundWorker_DoWork(object sender, DoWorkEventArgs e)
+        private void SendBackGroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             try
             {
-                await StartSendingSmSAsync(false);
+                // Wait blocks the worker thread until the async loop ends, so RunWorkerCompleted
+                // fires only after the last message.
+                StartSendingSmSAsync(false).Wait();
             }
             catch (Exception ex)
             {

@@ -111,7 +111,7 @@ namespace InsuranceSmS
                     // In a test send every checked row is sent to the test number, while the
                     // placeholders are still filled from that row's data.
                     if (IsTestSend) { TestMobile.Invoke(new MethodInvoker(delegate { MobileToSend = TestMobile.Text; })); }
-                    else { ResultsGrid.Invoke(new MethodInvoker(delegate { MobileToSend = ResultsGrid.Rows[i].Cells["MobileCode"].Value.ToString(); })); }
+                    else { ResultsGrid.Invoke(new MethodInvoker(delegate { MobileToSend = ResultsGrid.Rows[i].Cells["Mobile"].Value.ToString(); })); }
                     // Rows whose mobile fails IsMobileOk are skipped silently. They keep their
                     // check mark and are not counted in the progress.
                     if (IsOkToSend && Globals.IsMobileOk(MobileToSend))
@@ -122,25 +122,25 @@ namespace InsuranceSmS
                         // mobile add no pause.
                         Thread.Sleep(MessageIntervalValue * 1000);
                         {
-                            ResultsGrid.Invoke(new MethodInvoker(delegate { CustomerCode = ResultsGrid.Rows[i].Cells["CustmrCode"].Value.ToString(); }));
-                            ResultsGrid.Invoke(new MethodInvoker(delegate { Agent = ResultsGrid.Rows[i].Cells["AgentName"].Value.ToString(); }));
+                            ResultsGrid.Invoke(new MethodInvoker(delegate { CustomerCode = ResultsGrid.Rows[i].Cells["CustomerCode"].Value.ToString(); }));
+                            ResultsGrid.Invoke(new MethodInvoker(delegate { Agent = ResultsGrid.Rows[i].Cells["Agent"].Value.ToString(); }));
                             ResultsGrid.Invoke(new MethodInvoker(delegate { AgentMobile = ResultsGrid.Rows[i].Cells["AgentMobile"].Value.ToString(); }));
                             ResultsGrid.Invoke(new MethodInvoker(delegate { PolicyCode = ResultsGrid.Rows[i].Cells["PolicyCode"].Value.ToString(); }));
-                            ResultsGrid.Invoke(new MethodInvoker(delegate { Plates = ResultsGrid.Rows[i].Cells["PlatesNo"].Value.ToString(); }));
+                            ResultsGrid.Invoke(new MethodInvoker(delegate { Plates = ResultsGrid.Rows[i].Cells["Plates"].Value.ToString(); }));
                             ResultsGrid.Invoke(new MethodInvoker(delegate { MasterPolicy = ResultsGrid.Rows[i].Cells["MasterPolicy"].Value.ToString(); }));
                             ResultsGrid.Invoke(new MethodInvoker(delegate { GrossPremium = ResultsGrid.Rows[i].Cells["GrossPremium"].Value.ToString(); }));
                             ResultsGrid.Invoke(new MethodInvoker(delegate { EffectiveDate = ResultsGrid.Rows[i].Cells["EffectiveDate"].Value.ToString(); }));
-                            ResultsGrid.Invoke(new MethodInvoker(delegate { ExpDate = ResultsGrid.Rows[i].Cells["ExpireDate"].Value.ToString(); }));
+                            ResultsGrid.Invoke(new MethodInvoker(delegate { ExpDate = ResultsGrid.Rows[i].Cells["ExpDate"].Value.ToString(); }));
                             ResultsGrid.Invoke(new MethodInvoker(delegate { InscoPayCode = ResultsGrid.Rows[i].Cells["InscoPayCode"].Value.ToString(); }));
                             ResultsGrid.Invoke(new MethodInvoker(delegate { AgencyPayCode = ResultsGrid.Rows[i].Cells["AgencyPayCode"].Value.ToString(); }));
-                            ResultsGrid.Invoke(new MethodInvoker(delegate { BranchName = ResultsGrid.Rows[i].Cells["BrnchDesc"].Value.ToString(); }));
-                            ResultsGrid.Invoke(new MethodInvoker(delegate { Insco = ResultsGrid.Rows[i].Cells["InsurerDesc"].Value.ToString(); }));
+                            ResultsGrid.Invoke(new MethodInvoker(delegate { BranchName = ResultsGrid.Rows[i].Cells["BranchName"].Value.ToString(); }));
+                            ResultsGrid.Invoke(new MethodInvoker(delegate { Insco = ResultsGrid.Rows[i].Cells["Insco"].Value.ToString(); }));
                             ResultsGrid.Invoke(new MethodInvoker(delegate { Factory = ResultsGrid.Rows[i].Cells["Factory"].Value.ToString(); }));
                             ResultsGrid.Invoke(new MethodInvoker(delegate { CarValue = ResultsGrid.Rows[i].Cells["CarValue"].Value.ToString(); }));
                             ResultsGrid.Invoke(new MethodInvoker(delegate { IssueDate = ResultsGrid.Rows[i].Cells["IssueDate"].Value.ToString(); }));
                             ResultsGrid.Invoke(new MethodInvoker(delegate { Insured = ResultsGrid.Rows[i].Cells["Insured"].Value.ToString(); }));
                             ResultsGrid.Invoke(new MethodInvoker(delegate { Duration = ResultsGrid.Rows[i].Cells["Duration"].Value.ToString(); }));
-                            ResultsGrid.Invoke(new MethodInvoker(delegate { FbcFile = ResultsGrid.Rows[i].Cells["FbcFile"].Value.ToString(); }));
+                            ResultsGrid.Invoke(new MethodInvoker(delegate { FbcFile = ResultsGrid.Rows[i].Cells["FBC"].Value.ToString(); }));
                             ResultsGrid.Invoke(new MethodInvoker(delegate { fbcFireAddress = ResultsGrid.Rows[i].Cells["FireAddress"].Value.ToString(); }));
                             ResultsGrid.Invoke(new MethodInvoker(delegate { fbcFireCity = ResultsGrid.Rows[i].Cells["FireCity"].Value.ToString(); }));
                             ResultsGrid.Invoke(new MethodInvoker(delegate { fbcFirePrefecture = ResultsGrid.Rows[i].Cells["FirePrefecture"].Value.ToString(); }));
@@ -179,6 +179,7 @@ namespace InsuranceSmS
                                 // The OpenVox path has no result to inspect, so it is always
                                 // recorded as "OK".
                                 SmSResult = "OK";
+                                if (IsTestSend) { TestStatus.Text = SmSResult; break; }
                             }
                             else if (sendViaViber)
                             {

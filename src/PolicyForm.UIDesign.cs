@@ -1110,6 +1110,7 @@ namespace InsuranceSmS
             this.UseGross.Size = new System.Drawing.Size(20, 18);
             this.UseGross.TabIndex = 41;
             this.UseGross.UseVisualStyleBackColor = true;
+            this.UseGross.Click += new System.EventHandler(this.UseIssueDate_Click);
             // 
             // label18
             // 
@@ -1182,6 +1183,7 @@ namespace InsuranceSmS
             this.UseDuration.Size = new System.Drawing.Size(20, 18);
             this.UseDuration.TabIndex = 38;
             this.UseDuration.UseVisualStyleBackColor = true;
+            this.UseDuration.Click += new System.EventHandler(this.UseIssueDate_Click);
             // 
             // label17
             // 

@@ -524,6 +524,8 @@ namespace InsuranceSmS
             ToCancelDate.Enabled = UseCancelDate.Checked;
             FromExpireDate.Enabled = UseExpireDate.Checked;
             ToExpireDate.Enabled = UseExpireDate.Checked;
+            panel5.Enabled = UseGross.Checked;
+            panel4.Enabled = UseDuration.Checked;
         }
 
         private async void Category_DropDown(object sender, EventArgs e)
