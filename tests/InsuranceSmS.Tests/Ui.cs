@@ -1,3 +1,5 @@
+using System;
+using System.Diagnostics;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -13,6 +15,19 @@ namespace InsuranceSmS.Tests
         public static object Call(object form, string method, params object[] args) => form.GetType().GetMethod(method, Any).Invoke(form, args);
 
         public static void Click(object form, string handler) => Call(form, handler, null, System.EventArgs.Empty);
+
+        /// <summary>Lets the window thread run (async handlers, Invoke from workers) until done() or the timeout.</summary>
+        public static bool WaitFor(Func<bool> done, int seconds = 30)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done())
+            {
+                if (watch.Elapsed.TotalSeconds > seconds) return false;
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return true;
+        }
 
         public static Form1 NewForm1()
         {
