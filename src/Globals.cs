@@ -768,8 +768,8 @@ namespace InsuranceSmS
                 }
                 System.Text.Encoding encode = System.Text.Encoding.GetEncoding("utf-8");
                 HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
-                HttpWebResponse resp = (HttpWebResponse)httpWebRequest.GetResponse();
-                return new StreamReader(resp.GetResponseStream(), encode, true).ReadToEnd();
+                using (HttpWebResponse resp = (HttpWebResponse)httpWebRequest.GetResponse())
+                    return new StreamReader(resp.GetResponseStream(), encode, true).ReadToEnd();
             }
             catch (Exception ex)
             {
@@ -798,8 +798,9 @@ namespace InsuranceSmS
                 string url = System.Configuration.ConfigurationManager.AppSettings["GlobalSmsBalanceAddress"] + "/sms/getBalance?username=" + UsrName + "&password=" + Paswrd;
                 System.Text.Encoding encode = System.Text.Encoding.GetEncoding("utf-8");
                 HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
-                HttpWebResponse resp = (HttpWebResponse)httpWebRequest.GetResponse();
-                string digits = new StreamReader(resp.GetResponseStream(), encode, true).ReadToEnd();
+                string digits;
+                using (HttpWebResponse resp = (HttpWebResponse)httpWebRequest.GetResponse())
+                    digits = new StreamReader(resp.GetResponseStream(), encode, true).ReadToEnd();
                 decimal result = decimal.Parse(digits.Substring(0, digits.Length - 1));
                 return result.ToString();
             }

@@ -70,7 +70,8 @@ CREATE TABLE Fceleb (FirstName NVARCHAR(50), Month INT, Day INT);
 INSERT INTO Fceleb VALUES
   ('ΓΙΑΝΝΗΣ', month_of(0), day_of(0)), ('ΜΑΡΙΑ', month_of(0), day_of(0)),
   ('ΝΙΚΟΣ', month_of(1), day_of(1)), ('ΝΙΚΟΛΑΟΣ', month_of(1), day_of(1)),
-  ('ΓΙΩΡΓΟΣ', 4, 23), ('ΔΗΜΗΤΡΗΣ', 10, 26), ('ΕΛΕΝΗ', 5, 21), ('ΚΑΤΕΡΙΝΑ', 11, 25), ('ΠΕΤΡΟΣ', 6, 29);
+  ('ΓΙΩΡΓΟΣ', month_of(120), day_of(120)), ('ΔΗΜΗΤΡΗΣ', month_of(30), day_of(30)), ('ΕΛΕΝΗ', month_of(60), day_of(60)),
+  ('ΚΑΤΕΡΙΝΑ', month_of(90), day_of(90)), ('ΠΕΤΡΟΣ', month_of(150), day_of(150));
 
 -- Branches: 001 cars (FBC table FBC00100), 002 fire (FBC00200); 003 has no FBC table; 004 is inactive.
 CREATE TABLE Fbranch (BranchCode NVARCHAR(10) PRIMARY KEY, Description NVARCHAR(50), FileName NVARCHAR(30), Inactive BIT DEFAULT 0);

@@ -1,0 +1,338 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using InsuranceSmS.Classes.ViberYuboto;
+using Xunit;
+
+namespace InsuranceSmS.Tests
+{
+    /// <summary>
+    /// The jobs that read the CRM database: the filter forms and their results, the policy filter
+    /// profiles, the name-day check, the diagnostics, the car branch check and the Viber log.
+    /// What each filter should find is in stubs/sqlserver/crm_sample.sql.
+    /// </summary>
+    public class DatabaseJobTests
+    {
+        [Fact]
+        public void CustomerFilterFindsTheGroupsCustomersWithAnEmailAndTheirMobilesWithoutSpaces()
+        {
+            using (Form1 main = Crm.Login())
+            using (CustomerForm form = Child<CustomerForm>(main, "Customers"))
+            {
+                var group1 = Ui.Get<ComboBox>(form, "Group1");
+                Ui.Call(form, "Category_DropDown", group1, EventArgs.Empty);
+                group1.SelectedItem = "ΑΘΗΝΑ";
+                Ui.Get<RadioButton>(form, "HasEmail").Checked = true;
+                Ui.Click(form, "Apply_Click");
+
+                var results = Ui.Get<DataGridView>(form, "ResultsGrid");
+                // 105 is in the group with an email but refuses SMS; 102 and 106 have no email.
+                Assert.Equal(new[] { 101, 107 }, Codes(results, "Code"));
+                Assert.Equal("6971234567", Cell(results, "Code", 107, "Mobile"));
+                Assert.All(results.Rows.Cast<DataGridViewRow>(), row => Assert.True((bool)row.Cells["Chk"].Value));
+                Assert.Contains(Ui.Get<TabPage>(form, "SendTab"), Ui.Get<TabControl>(form, "MainTab").TabPages.Cast<TabPage>());
+                Assert.Empty(Dialogs.Take());
+            }
+        }
+
+        [Fact]
+        public void AgentFilterFindsTheActiveAgentsOfASupervisorAndUnchecksALandline()
+        {
+            using (Form1 main = Crm.Login())
+            using (AgentForm form = Child<AgentForm>(main, "Agents"))
+            {
+                var supervisor = Ui.Get<ComboBox>(form, "Supervisor");
+                Ui.Call(form, "Category_DropDown", supervisor, EventArgs.Empty);
+                // 4 supervises 5 but is inactive; 0 and the others supervise no one.
+                Assert.Equal(new object[] { "ΠΑΠΑΔΟΠΟΥΛΟΣ ΓΙΩΡΓΟΣ,(1)" }, supervisor.Items.Cast<object>());
+                supervisor.SelectedIndex = 0;
+                Ui.Get<RadioButton>(form, "Active").Checked = true;
+                Ui.Click(form, "Apply_Click");
+
+                var results = Ui.Get<DataGridView>(form, "ResultsGrid");
+                // 4 is supervised by 1 too, but inactive.
+                Assert.Equal(new[] { 2, 3 }, Codes(results, "Code"));
+                Assert.Equal("6945222333", Cell(results, "Code", 2, "Mobile"));
+                Assert.True((bool)Row(results, "Code", 2).Cells["Chk"].Value);
+                Assert.False((bool)Row(results, "Code", 3).Cells["Chk"].Value);
+                Assert.Empty(Dialogs.Take());
+            }
+        }
+
+        [Fact]
+        public void PolicyFilterFindsTodaysNewAndRenewalPoliciesOfTheCheckedBranch()
+        {
+            using (Form1 main = Crm.Login())
+            using (PolicyForm form = OpenPolicyForm(main))
+            {
+                CheckRow(Ui.Get<DataGridView>(form, "BranchGrid"), "BranchCode", "001");
+                var results = Apply(form);
+
+                // 1006 refuses SMS, 1008 is a proposal, 1012 a cancellation, 1004, 1005 and 1011
+                // start later, 1003 and 1007 are of other branches.
+                Assert.Equal(new[] { 1001, 1002 }, Codes(results, "PolicyCode"));
+                Assert.Equal("6944123456", Cell(results, "PolicyCode", 1001, "Mobile"));
+                Assert.Equal("ΑΥΤΟΚΙΝΗΤΑ", Cell(results, "PolicyCode", 1001, "BranchName"));
+                Assert.Equal("INTERAMERICAN", Cell(results, "PolicyCode", 1001, "Insco"));
+                Assert.Equal("FBC00100", Cell(results, "PolicyCode", 1002, "FBC"));
+                Assert.Empty(Dialogs.Take());
+            }
+        }
+
+        [Fact]
+        public void PolicyFilterForProposalsListsTodaysProposalsOnly()
+        {
+            using (Form1 main = Crm.Login())
+            using (PolicyForm form = OpenPolicyForm(main))
+            {
+                Ui.Get<RadioButton>(form, "Proposals").Checked = true;
+                Ui.Click(form, "NewRenew_Click");
+                var categories = Ui.Get<DataGridView>(form, "PolicyCategoryGrid");
+                Assert.True(Ui.WaitFor(() => Codes(categories, "BranchCode").SequenceEqual(new[] { 3, 4 })));
+
+                var results = Apply(form);
+                Assert.Equal(new[] { 1008, 1009 }, Codes(results, "PolicyCode"));
+                // 1008's customer has a landline as primary mobile.
+                Assert.False((bool)Row(results, "PolicyCode", 1008).Cells["Chk"].Value);
+                Assert.True((bool)Row(results, "PolicyCode", 1009).Cells["Chk"].Value);
+                Assert.Empty(Dialogs.Take());
+            }
+        }
+
+        [Fact]
+        public void PolicyFilterPaidAndUnpaidFollowTheBalances()
+        {
+            using (Form1 main = Crm.Login())
+            using (PolicyForm form = OpenPolicyForm(main))
+            {
+                // Of today's new and renewal policies 1001 and 1003 are paid, 1002 owes 180 and
+                // 1007 has no ledger lines.
+                Ui.Get<RadioButton>(form, "PayedChk").Checked = true;
+                Assert.Equal(new[] { 1001, 1003 }, Codes(Apply(form), "PolicyCode"));
+
+                Ui.Get<RadioButton>(form, "UnPaidChk").Checked = true;
+                Assert.Equal(new[] { 1002 }, Codes(Apply(form), "PolicyCode"));
+                Assert.Empty(Dialogs.Take());
+            }
+        }
+
+        [Fact]
+        public void ASavedPolicyProfileSetsTheFilterAgainInANewPolicyForm()
+        {
+            string header = "PROFILE " + Guid.NewGuid().ToString("N").ToUpperInvariant();
+            using (Form1 main = Crm.Login())
+            {
+                // Profiles live in the local SQLite file; start-up creates their table when it is on.
+                bool sqlLite = Globals.useSqlLite;
+                Globals.useSqlLite = true;
+                Finish(PolicyObject.CreateSqlLitePolicyObjectTable());
+                try
+                {
+                    using (PolicyForm form = OpenPolicyForm(main))
+                    {
+                        CheckRow(Ui.Get<DataGridView>(form, "BranchGrid"), "BranchCode", "002");
+                        CheckRow(Ui.Get<DataGridView>(form, "InscoGrid"), "Code", 2);
+                        Ui.Get<RadioButton>(form, "RenewIt").Checked = true;
+                        Ui.Get<RadioButton>(form, "HasEmail").Checked = true;
+                        Ui.Get<RadioButton>(form, "UnPaidChk").Checked = true;
+                        Ui.Get<ComboBox>(form, "CustomerGroup1").Text = "ΑΘΗΝΑ";
+                        Ui.Get<TextBox>(form, "SmSText").Text = "ΚΑΛΗ ΑΝΑΝΕΩΣΗ";
+                        Ui.Get<TextBox>(form, "ProfileHeader").Text = header;
+                        Ui.Click(form, "SaveProfile_Click");
+                        Assert.NotNull(WaitForDialog("Profile Saved"));
+                    }
+
+                    using (PolicyForm form = OpenPolicyForm(main))
+                    {
+                        var profiles = Ui.Get<DataGridView>(form, "ProfilesGrid");
+                        Assert.True(Ui.WaitFor(() => Row(profiles, "Header", header) != null));
+                        profiles.ClearSelection();
+                        Row(profiles, "Header", header).Selected = true;
+                        Ui.Click(form, "ApplyProfile_Click");
+                        Assert.Contains(header, WaitForDialog("Profile:"));
+
+                        Assert.Equal(new[] { "002" }, Checked(Ui.Get<DataGridView>(form, "BranchGrid"), "BranchCode"));
+                        Assert.Equal(new[] { "2" }, Checked(Ui.Get<DataGridView>(form, "InscoGrid"), "Code"));
+                        Assert.True(Ui.Get<RadioButton>(form, "RenewIt").Checked);
+                        Assert.True(Ui.Get<RadioButton>(form, "HasEmail").Checked);
+                        Assert.True(Ui.Get<RadioButton>(form, "UnPaidChk").Checked);
+                        Assert.Equal("ΑΘΗΝΑ", Ui.Get<ComboBox>(form, "CustomerGroup1").Text);
+                        Assert.Equal("ΚΑΛΗ ΑΝΑΝΕΩΣΗ", Ui.Get<TextBox>(form, "SmSText").Text);
+                        Assert.Empty(Dialogs.Take());
+                    }
+                }
+                finally
+                {
+                    Globals.useSqlLite = sqlLite;
+                }
+            }
+        }
+
+        [Fact]
+        public void NameDayCheckNamesTodaysAndTomorrowsNamesWithTheirCustomerCounts()
+        {
+            using (Form1 main = Crm.Login())
+            {
+                Dialogs.Take();
+                Ui.Get<CheckBox>(main, "AutoNameCheck").Checked = true;
+                var worker = Ui.Get<System.ComponentModel.BackgroundWorker>(main, "NameBackWorker");
+                worker.RunWorkerAsync();
+                Assert.True(Ui.WaitFor(() => !worker.IsBusy));
+
+                string[] lines = Assert.Single(Dialogs.Take()).Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                Assert.Equal(2, lines.Length);
+                // Γιαννης (101) and Μαρια (102) today, ΝΙΚΟΣ (104) tomorrow; ΝΙΚΟΛΑΟΣ is an agent.
+                Assert.Contains("ΓΙΑΝΝΗΣ", lines[0]);
+                Assert.Contains("ΜΑΡΙΑ", lines[0]);
+                Assert.Contains("Με : 2 Πελάτες", lines[0]);
+                Assert.Contains("ΝΙΚΟΣ", lines[1]);
+                Assert.Contains("ΝΙΚΟΛΑΟΣ", lines[1]);
+                Assert.Contains("Με : 1 Πελάτες", lines[1]);
+            }
+        }
+
+        [Fact]
+        public void DiagnosticsListTheCustomersWithoutSmsAndThoseWithABadOrNoPrimaryMobile()
+        {
+            using (Form1 main = Crm.Login())
+            {
+                var grid = Ui.Get<DataGridView>(main, "DiagnosticsGrid");
+                Ui.Click(main, "DiagRefreshButton_Click");
+                Assert.Equal(new[] { 105 }, Codes(grid, "Code"));
+
+                Ui.Get<RadioButton>(main, "DiagReport2").Checked = true;
+                Ui.Click(main, "DiagRefreshButton_Click");
+                // 104 has a landline, 107 a mobile with spaces, 106 no primary address.
+                Assert.Equal(new[] { 104, 106, 107 }, Codes(grid, "Code"));
+                Assert.Equal("Error", Cell(grid, "Code", 106, "PrimaryAddress"));
+                Assert.Equal("", Cell(grid, "Code", 104, "PrimaryAddress"));
+                Assert.Empty(Dialogs.Take());
+            }
+        }
+
+        [Fact]
+        public void CarBranchCheckFindsTheBranchsFbcFileAndMarksAnUnknownBranchRed()
+        {
+            using (Form1 main = Crm.Login())
+            {
+                var branch = Ui.Get<TextBox>(main, "IwCarBranch");
+                var fbc = Ui.Get<TextBox>(main, "IwCarFbc");
+                branch.Text = "001";
+                Ui.Call(main, "VerifyCarFbc");
+                Assert.Equal("FBC00100", fbc.Text);
+                Assert.Equal(Color.GreenYellow, fbc.BackColor);
+
+                branch.Text = "999";
+                Ui.Call(main, "VerifyCarFbc");
+                Assert.Equal("", fbc.Text);
+                Assert.Equal(Color.Red, fbc.BackColor);
+                Assert.Empty(Dialogs.Take());
+            }
+        }
+
+        [Fact]
+        public void TheViberLogTableIsCreatedOnceMissingAndTheLogShowsTodaysCustomerMessages()
+        {
+            using (Form1 main = Crm.Login())
+            {
+                // A CRM without the log, whatever tests before this one did.
+                Globals.SqlSimple("IF EXISTS (SELECT * FROM sysobjects WHERE name = 'FIMessages' AND xtype = 'U') DROP TABLE FIMessages");
+                Assert.False((bool)Ui.Call(main, "IsViberLogCreated"));
+                Ui.Call(main, "CreateViberLogTable");
+                Assert.True((bool)Ui.Call(main, "IsViberLogCreated"));
+
+                string text = "Viber " + Guid.NewGuid().ToString("N");
+                LogViberMessage("0", "101", "30 6944-123456", text);
+                LogViberMessage("1", "2", "6945222333", text);
+                Ui.Call(main, "FillViberLog");
+
+                var grid = Ui.Get<DataGridView>(main, "ViberLogGrid");
+                Assert.True(Ui.WaitFor(() => grid.DataSource != null));
+                // The customers' view (the default) leaves out the message to agent 2.
+                DataGridViewRow row = Assert.Single(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells["MessageText"].Value.ToString() == text);
+                Assert.Equal("ΠΑΠΑΔΑΚΗΣ ΓΙΑΝΝΗΣ", row.Cells["IdentityName"].Value);
+                Assert.Equal("6944123456", row.Cells["ToFromNumber"].Value);
+                Assert.Empty(Dialogs.Take());
+            }
+        }
+
+        // Opens a child form through Form1's own tab handling, as its menu and toolbar do.
+        private static T Child<T>(Form1 main, string tab) where T : Form
+        {
+            Dialogs.Take();
+            Ui.Call(main, "OpenChildTab", tab, "");
+            Application.DoEvents();
+            return (T)Application.OpenForms[typeof(T).Name];
+        }
+
+        // The policy form fills its cover grids and branch combos off the window thread, after
+        // StillWorking is cleared; it is ready once the last of them is in.
+        private static PolicyForm OpenPolicyForm(Form1 main)
+        {
+            PolicyForm form = Child<PolicyForm>(main, "Policies");
+            Func<string, bool> coversIn = grid => Ui.Get<DataGridView>(form, grid).Columns["Description"]?.HeaderText == "Κάλυψη";
+            Func<string, bool> branchesIn = combo => Ui.Get<ComboBox>(form, combo).Items.Count > 0;
+            Assert.True(Ui.WaitFor(() => !Ui.Get<bool>(form, "StillWorking") && coversIn("ExistingCoverGrid") && coversIn("NotExistingCoverGrid")
+                && branchesIn("ExistingCombo") && branchesIn("NotExistingCombo")));
+            return form;
+        }
+
+        private static DataGridView Apply(PolicyForm form)
+        {
+            var results = Ui.Get<DataGridView>(form, "ResultsGrid");
+            object before = results.DataSource;
+            Ui.Click(form, "Apply_Click");
+            Assert.True(Ui.WaitFor(() => results.DataSource != before));
+            return results;
+        }
+
+        private static void LogViberMessage(string identityType, string identityCode, string phone, string text)
+        {
+            var request = new MessageRequest
+            {
+                contacts = new List<Contact> { new Contact { Phonenumber = phone } },
+                Viber = new Viber { Text = text }
+            };
+            string code = Finish(request.InsertViberMessage(new Recipient { IdentityType = identityType, IdentityCode = identityCode }));
+            Assert.True(int.TryParse(code, out _), code);
+        }
+
+        // Lets the window thread run while the program's own task completes, as its handlers would.
+        private static void Finish(Task task)
+        {
+            Assert.True(Ui.WaitFor(() => task.IsCompleted));
+            task.GetAwaiter().GetResult();
+        }
+
+        private static T Finish<T>(Task<T> task)
+        {
+            Finish((Task)task);
+            return task.Result;
+        }
+
+        private static string WaitForDialog(string containing)
+        {
+            string found = null;
+            Ui.WaitFor(() => (found = Dialogs.Take().FirstOrDefault(t => t.Contains(containing))) != null);
+            return found;
+        }
+
+        private static int[] Codes(DataGridView grid, string column) =>
+            grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells[column].Value)).OrderBy(c => c).ToArray();
+
+        private static string[] Checked(DataGridView grid, string column) =>
+            grid.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToBoolean(r.Cells["Chk"].Value)).Select(r => r.Cells[column].Value.ToString()).ToArray();
+
+        private static DataGridViewRow Row(DataGridView grid, string column, object value) =>
+            grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells[column].Value?.ToString() == value.ToString());
+
+        private static string Cell(DataGridView grid, string keyColumn, object key, string column) =>
+            Row(grid, keyColumn, key).Cells[column].Value.ToString();
+
+        private static void CheckRow(DataGridView grid, string column, object value) =>
+            Row(grid, column, value).Cells["Chk"].Value = true;
+    }
+}
