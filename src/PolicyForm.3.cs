@@ -580,10 +580,6 @@ namespace InsuranceSmS
                 MessageBox.Show(ex.Message);
             }
         }
-        /// <summary>
-        /// This handler is async void, so DoWork returns to the worker at the first await inside
-        /// StartSendingSmSAsync.
-        /// </summary>
         private void SendBackGroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             try
