@@ -20,7 +20,7 @@ namespace InsuranceSmS.Tests
         public void CustomerFilterFindsTheGroupsCustomersWithAnEmailAndTheirMobilesWithoutSpaces()
         {
             using (Form1 main = Crm.Login())
-            using (CustomerForm form = Child<CustomerForm>(main, "Customers"))
+            using (CustomerForm form = Crm.Open<CustomerForm>(main, "Customers"))
             {
                 var group1 = Ui.Get<ComboBox>(form, "Group1");
                 Ui.Call(form, "Category_DropDown", group1, EventArgs.Empty);
@@ -42,7 +42,7 @@ namespace InsuranceSmS.Tests
         public void AgentFilterFindsTheActiveAgentsOfASupervisorAndUnchecksALandline()
         {
             using (Form1 main = Crm.Login())
-            using (AgentForm form = Child<AgentForm>(main, "Agents"))
+            using (AgentForm form = Crm.Open<AgentForm>(main, "Agents"))
             {
                 var supervisor = Ui.Get<ComboBox>(form, "Supervisor");
                 Ui.Call(form, "Category_DropDown", supervisor, EventArgs.Empty);
@@ -142,7 +142,7 @@ namespace InsuranceSmS.Tests
                         Ui.Get<TextBox>(form, "SmSText").Text = "ΚΑΛΗ ΑΝΑΝΕΩΣΗ";
                         Ui.Get<TextBox>(form, "ProfileHeader").Text = header;
                         Ui.Click(form, "SaveProfile_Click");
-                        Assert.NotNull(WaitForDialog("Profile Saved"));
+                        Dialogs.WaitFor("Profile Saved");
                     }
 
                     using (PolicyForm form = OpenPolicyForm(main))
@@ -152,7 +152,7 @@ namespace InsuranceSmS.Tests
                         profiles.ClearSelection();
                         Row(profiles, "Header", header).Selected = true;
                         Ui.Click(form, "ApplyProfile_Click");
-                        Assert.Contains(header, WaitForDialog("Profile:"));
+                        Assert.Contains(Dialogs.WaitFor("Profile:"), t => t.Contains("Profile:") && t.Contains(header));
 
                         Assert.Equal(new[] { "002" }, Checked(Ui.Get<DataGridView>(form, "BranchGrid"), "BranchCode"));
                         Assert.Equal(new[] { "2" }, Checked(Ui.Get<DataGridView>(form, "InscoGrid"), "Code"));
@@ -259,20 +259,11 @@ namespace InsuranceSmS.Tests
             }
         }
 
-        // Opens a child form through Form1's own tab handling, as its menu and toolbar do.
-        private static T Child<T>(Form1 main, string tab) where T : Form
-        {
-            Dialogs.Take();
-            Ui.Call(main, "OpenChildTab", tab, "");
-            Application.DoEvents();
-            return (T)Application.OpenForms[typeof(T).Name];
-        }
-
         // The policy form fills its cover grids and branch combos off the window thread, after
         // StillWorking is cleared; it is ready once the last of them is in.
         private static PolicyForm OpenPolicyForm(Form1 main)
         {
-            PolicyForm form = Child<PolicyForm>(main, "Policies");
+            PolicyForm form = Crm.Open<PolicyForm>(main, "Policies");
             Func<string, bool> coversIn = grid => Ui.Get<DataGridView>(form, grid).Columns["Description"]?.HeaderText == "Κάλυψη";
             Func<string, bool> branchesIn = combo => Ui.Get<ComboBox>(form, combo).Items.Count > 0;
             Assert.True(Ui.WaitFor(() => !Ui.Get<bool>(form, "StillWorking") && coversIn("ExistingCoverGrid") && coversIn("NotExistingCoverGrid")
@@ -296,7 +287,7 @@ namespace InsuranceSmS.Tests
                 contacts = new List<Contact> { new Contact { Phonenumber = phone } },
                 Viber = new Viber { Text = text }
             };
-            string code = Finish(request.InsertViberMessage(new Recipient { IdentityType = identityType, IdentityCode = identityCode }));
+            string code = Ui.Finish(request.InsertViberMessage(new Recipient { IdentityType = identityType, IdentityCode = identityCode }));
             Assert.True(int.TryParse(code, out _), code);
         }
 
@@ -305,19 +296,6 @@ namespace InsuranceSmS.Tests
         {
             Assert.True(Ui.WaitFor(() => task.IsCompleted));
             task.GetAwaiter().GetResult();
-        }
-
-        private static T Finish<T>(Task<T> task)
-        {
-            Finish((Task)task);
-            return task.Result;
-        }
-
-        private static string WaitForDialog(string containing)
-        {
-            string found = null;
-            Ui.WaitFor(() => (found = Dialogs.Take().FirstOrDefault(t => t.Contains(containing))) != null);
-            return found;
         }
 
         private static int[] Codes(DataGridView grid, string column) =>

@@ -30,6 +30,15 @@ namespace InsuranceSmS.Tests
             return texts;
         }
 
+        /// <summary>Lets the window thread run until a message box with the text has shown; gives all shown.</summary>
+        public static List<string> WaitFor(string text, int seconds = 30)
+        {
+            var texts = new List<string>();
+            bool seen = Ui.WaitFor(() => { texts.AddRange(Take()); return texts.Any(t => t.Contains(text)); }, seconds);
+            Xunit.Assert.True(seen, "no \"" + text + "\"; shown: " + string.Join(" | ", texts));
+            return texts;
+        }
+
         static void Watch()
         {
             var answered = new HashSet<Form>();

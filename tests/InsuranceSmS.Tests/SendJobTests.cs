@@ -24,9 +24,9 @@ namespace InsuranceSmS.Tests
         [Fact]
         public void CustomerTestSendThroughGlobalSmsShowsOk()
         {
-            using (Form1 form1 = LoginToSend("UseGlobalSmS"))
+            using (Form1 form1 = Crm.LoginToSend("UseGlobalSmS"))
             {
-                var customers = OpenChild(form1, "Customers", "CustomerForm");
+                var customers = Crm.Open<CustomerForm>(form1, "Customers");
                 Ui.Click(customers, "Apply_Click");
                 Ui.Get<TextBox>(customers, "TestMobile").Text = "6944123456";
                 Ui.Get<TextBox>(customers, "SmSText").Text = "Customer test " + Token();
@@ -43,18 +43,18 @@ namespace InsuranceSmS.Tests
         {
             string text = "BULK " + Token();
             string header = "HDR" + Token();
-            using (Form1 form1 = LoginToSend("UseGlobalSmS"))
+            using (Form1 form1 = Crm.LoginToSend("UseGlobalSmS"))
             using (ContactMarking(form1))
             using (SqliteLog())
             {
-                var customers = OpenChild(form1, "Customers", "CustomerForm");
+                var customers = Crm.Open<CustomerForm>(form1, "Customers");
                 Ui.Click(customers, "Apply_Click");
                 Ui.Get<ComboBox>(customers, "IwReason").Text = "ΕΥΧΕΣ,(2)";
                 Ui.Get<TextBox>(customers, "SmSEmailHeader").Text = header;
                 Ui.Get<TextBox>(customers, "SmSText").Text = text;
 
                 Ui.Click(customers, "SmSSendButton_Click");
-                List<string> shown = WaitForDialog(Done, 60);
+                List<string> shown = Dialogs.WaitFor(Done, 60);
 
                 // 104 has a landline and 106 no primary address: the other five customers get it.
                 int[] sent = { 101, 102, 103, 107, 108 };
@@ -67,7 +67,7 @@ namespace InsuranceSmS.Tests
                     Assert.Equal(2, Convert.ToInt32(r["reason"]));
                     Assert.Equal("Send", r["status"].ToString());
                 });
-                DataTable log = Pump(SendLogObject.GetTableLogObjectList("Header = '" + header + "'"));
+                DataTable log = Ui.Finish(SendLogObject.GetTableLogObjectList("Header = '" + header + "'"));
                 Assert.Equal(sent, log.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["ModuleCode"])).OrderBy(c => c));
                 Assert.All(log.Rows.Cast<DataRow>(), r =>
                 {
@@ -82,16 +82,16 @@ namespace InsuranceSmS.Tests
         public void AgentSendThroughOpenVoxReachesTheGatewayAndMarksTheAgents()
         {
             string text = "AGENTS" + Token();
-            using (Form1 form1 = LoginToSend("UseOpenVox"))
+            using (Form1 form1 = Crm.LoginToSend("UseOpenVox"))
             using (ContactMarking(form1))
             {
-                var agents = OpenChild(form1, "Agents", "AgentForm");
+                var agents = Crm.Open<AgentForm>(form1, "Agents");
                 Ui.Click(agents, "Apply_Click");
                 Ui.Get<ComboBox>(agents, "IwReason").Text = "ΕΥΧΕΣ,(2)";
                 Ui.Get<TextBox>(agents, "SmSText").Text = text;
 
                 Ui.Click(agents, "SmSSendButton_Click");
-                List<string> shown = WaitForDialog(Done, 60);
+                List<string> shown = Dialogs.WaitFor(Done, 60);
 
                 // Agents 1 and 2 have mobiles (2's written with spaces); 3 a landline, 4 and 5 none.
                 Assert.DoesNotContain(shown, t => t.Contains("OpenVox"));
@@ -109,10 +109,10 @@ namespace InsuranceSmS.Tests
         public void PolicySendThroughViberWritesItsMessageRowWithTheMessageId()
         {
             string text = "Policy viber " + Token();
-            using (Form1 form1 = LoginToSend("UseViber"))
+            using (Form1 form1 = Crm.LoginToSend("UseViber"))
             {
                 Ui.Call(form1, "CreateViberLogTable");
-                var policies = OpenChild(form1, "Policies", "PolicyForm");
+                var policies = Crm.Open<PolicyForm>(form1, "Policies");
                 Assert.True(Ui.WaitFor(() => !Ui.Get<bool>(policies, "StillWorking")));
                 var grid = Ui.Get<DataGridView>(policies, "ResultsGrid");
                 Ui.Click(policies, "Apply_Click");
@@ -123,7 +123,7 @@ namespace InsuranceSmS.Tests
                 Ui.Get<TextBox>(policies, "SmSText").Text = text;
 
                 Ui.Click(policies, "SmSSendButton_Click");
-                WaitForDialog(Done, 60);
+                Dialogs.WaitFor(Done, 60);
 
                 DataRow sent = Assert.Single(Query("select IdentityType, IdentityCode, ToFromNumber, MessageId, ViberStatusDescription from FIMessages where MessageText = '" + text + "'").Rows.Cast<DataRow>());
                 Assert.Equal(4, Convert.ToInt32(sent["IdentityType"]));
@@ -138,10 +138,10 @@ namespace InsuranceSmS.Tests
         public void ViberSyncWritesTheDeliveryStatusOfAnEarlierMessage()
         {
             string text = "Viber sync " + Token();
-            using (Form1 form1 = LoginToSend("UseViber"))
+            using (Form1 form1 = Crm.LoginToSend("UseViber"))
             {
                 Ui.Call(form1, "CreateViberLogTable");
-                Pump(Globals.SendYubotoViber(new Recipient { PhoneNumber = "6977000111", FinalText = text, IdentityType = "4", IdentityCode = "1002", Option1 = "Policy", Option1Code = "1002" }));
+                Ui.Finish(Globals.SendYubotoViber(new Recipient { PhoneNumber = "6977000111", FinalText = text, IdentityType = "4", IdentityCode = "1002", Option1 = "Policy", Option1Code = "1002" }));
                 // The sync asks only about messages from the five days before today.
                 Query("update FIMessages set RegDate = '" + DateTime.Now.AddDays(-1).ToString("yyyyMMdd HH:mm:ss") + "' where MessageText = '" + text + "'");
                 Assert.Equal("Pending", Query("select ViberStatusDescription from FIMessages where MessageText = '" + text + "'").Rows[0][0]);
@@ -160,7 +160,7 @@ namespace InsuranceSmS.Tests
         public void ViberSyncLeavesTheRowOfAnIdTheServiceDoesNotKnowAlone()
         {
             string id = "unknown-" + Token();
-            using (Form1 form1 = LoginToSend("UseViber"))
+            using (Form1 form1 = Crm.LoginToSend("UseViber"))
             {
                 Ui.Call(form1, "CreateViberLogTable");
                 Query("insert into FIMessages (UserCode, IdentityCode, IdentityType, MessageType, IsReply, IsRead, ToFromNumber, MessageText, MessageId, ErrorCode, ErrorDescription, ViberStatusDescription, RegDate) " +
@@ -181,13 +181,13 @@ namespace InsuranceSmS.Tests
         [Fact]
         public void BalanceCheckShowsTheUnitsLeftAndASendBelowTheLimitWarns()
         {
-            using (Form1 form1 = LoginToSend("UseGlobalSmS"))
+            using (Form1 form1 = Crm.LoginToSend("UseGlobalSmS"))
             {
                 var units = Ui.Get<TextBox>(form1, "SmSUnits");
                 Ui.Click(form1, "CheckSmSUnits_Click");
                 decimal before = decimal.Parse(units.Text, CultureInfo.InvariantCulture);
 
-                var customers = OpenChild(form1, "Customers", "CustomerForm");
+                var customers = Crm.Open<CustomerForm>(form1, "Customers");
                 Ui.Click(customers, "Apply_Click");
                 Ui.Get<TextBox>(customers, "TestMobile").Text = "6944123456";
                 Ui.Get<TextBox>(customers, "SmSText").Text = "Balance " + Token();
@@ -243,11 +243,11 @@ namespace InsuranceSmS.Tests
         public void APolicySendWithAWrongSmsPasswordShowsTheErrorAndSendsNothing()
         {
             string text = "WRONGPW " + Token();
-            using (Form1 form1 = LoginToSend("UseGlobalSmS"))
+            using (Form1 form1 = Crm.LoginToSend("UseGlobalSmS"))
             using (ContactMarking(form1))
             {
                 Ui.Get<TextBox>(form1, "SmsPassword").Text = "wrong";
-                var policies = OpenChild(form1, "Policies", "PolicyForm");
+                var policies = Crm.Open<PolicyForm>(form1, "Policies");
                 Assert.True(Ui.WaitFor(() => !Ui.Get<bool>(policies, "StillWorking")));
                 var grid = Ui.Get<DataGridView>(policies, "ResultsGrid");
                 Ui.Click(policies, "Apply_Click");
@@ -269,54 +269,10 @@ namespace InsuranceSmS.Tests
 
         static string Token() => Guid.NewGuid().ToString("N").Substring(0, 10).ToUpperInvariant();
 
-        /// <summary>Logs in and types the Parameters page's passwords, delays and channel.</summary>
-        static Form1 LoginToSend(string channel)
-        {
-            Form1 form1 = Crm.Login();
-            Assert.NotNull(Globals.conn);
-            Ui.Get<TextBox>(form1, "SmsUserName").Text = "smsuser";
-            Ui.Get<TextBox>(form1, "SmsPassword").Text = "sms1234";
-            Ui.Get<TextBox>(form1, "OpenVoxUserName").Text = "smsuser";
-            Ui.Get<TextBox>(form1, "OpenVoxPassword").Text = "sms1234";
-            Ui.Get<TextBox>(form1, "OpenVoxIp").Text = "127.0.0.1:18082";
-            Ui.Get<TextBox>(form1, "SmSDelay").Text = "0";
-            Ui.Get<TextBox>(form1, "OpenVoxDelay").Text = "0";
-            Ui.Get<TextBox>(form1, "UnitNotifyLimit").Text = "0";
-            Ui.Get<TextBox>(form1, "ViberSender").Text = "InsuranceSmS";
-            Ui.Get<TextBox>(form1, "SmSSender").Text = "Insurance";
-            foreach (string name in new[] { "UseGlobalSmS", "UseOpenVox", "UseViber" })
-                Ui.Get<RadioButton>(form1, name).Checked = name == channel;
-            Dialogs.Take();
-            return form1;
-        }
-
-        static Form OpenChild(Form1 form1, string tab, string formName)
-        {
-            Ui.Call(form1, "OpenChildTab", tab, "");
-            Application.DoEvents();
-            Form child = Application.OpenForms[formName];
-            Assert.NotNull(child);
-            return child;
-        }
-
         static DataTable Query(string sql) => Globals.conn.Fetch_dt(sql);
 
         /// <summary>The requests the stand-in services have answered so far (their log).</summary>
         static string[] ServiceRequests() => File.ReadAllLines(Path.Combine(Environment.GetEnvironmentVariable("INSURANCESMS_DATA"), "services.log"));
-
-        static T Pump<T>(Task<T> task)
-        {
-            Assert.True(Ui.WaitFor(() => task.IsCompleted, 60));
-            return task.GetAwaiter().GetResult();
-        }
-
-        /// <summary>Lets the window thread run until a message box with the text has shown; gives all shown.</summary>
-        static List<string> WaitForDialog(string text, int seconds)
-        {
-            var shown = new List<string>();
-            Assert.True(Ui.WaitFor(() => { shown.AddRange(Dialogs.Take()); return shown.Any(t => t.Contains(text)); }, seconds), "Shown: " + string.Join(" | ", shown));
-            return shown;
-        }
 
         /// <summary>Form1's Viber log synchronisation button, waited on until it turns green.</summary>
         static void Sync(Form1 form1)

@@ -22,13 +22,13 @@ namespace InsuranceSmS.Tests
         [Fact]
         public void AnOpenVoxTestSendSendsOneMessageAndShowsItsResult()
         {
-            using (Form1 form = LogIn("UseOpenVox"))
+            using (Form1 form = Crm.LoginToSend("UseOpenVox"))
             {
-                var agents = Open<AgentForm>(form, "Agents");
+                var agents = Crm.Open<AgentForm>(form, "Agents");
                 Ui.Click(agents, "Apply_Click");
                 TestSendThroughOpenVox(agents);
 
-                var policies = Open<PolicyForm>(form, "Policies");
+                var policies = Crm.Open<PolicyForm>(form, "Policies");
                 ApplyPolicyFilter(policies);
                 TestSendThroughOpenVox(policies);
             }
@@ -37,14 +37,14 @@ namespace InsuranceSmS.Tests
         [Fact]
         public void SendingCompletedShowsOnlyAfterEveryCheckedRowIsSent()
         {
-            using (Form1 form = LogIn("UseViber"))
+            using (Form1 form = Crm.LoginToSend("UseViber"))
             {
                 Ui.Call(form, "CreateViberLogTable");
-                var customers = Open<CustomerForm>(form, "Customers");
+                var customers = Crm.Open<CustomerForm>(form, "Customers");
                 Ui.Click(customers, "Apply_Click");
                 SendAndCheckRowsAtCompletion(customers);
 
-                var policies = Open<PolicyForm>(form, "Policies");
+                var policies = Crm.Open<PolicyForm>(form, "Policies");
                 ApplyPolicyFilter(policies);
                 SendAndCheckRowsAtCompletion(policies);
             }
@@ -53,10 +53,10 @@ namespace InsuranceSmS.Tests
         [Fact]
         public void AgentSendsThroughOpenVoxDoNotNeedTheGlobalSmsBalance()
         {
-            using (Form1 form = LogIn("UseOpenVox"))
+            using (Form1 form = Crm.LoginToSend("UseOpenVox"))
             {
                 Ui.Get<TextBox>(form, "SmsPassword").Text = "";   // the Global SMS balance can't be read
-                var agents = Open<AgentForm>(form, "Agents");
+                var agents = Crm.Open<AgentForm>(form, "Agents");
                 Ui.Click(agents, "Apply_Click");
                 var grid = Ui.Get<DataGridView>(agents, "ResultsGrid");
                 int rows = Checked(grid).Count;
@@ -65,7 +65,7 @@ namespace InsuranceSmS.Tests
                 string sent = Token(), test = Token();
                 Ui.Get<TextBox>(agents, "SmSText").Text = sent;
                 Ui.Click(agents, "SmSSendButton_Click");
-                List<string> shown = WaitForDialog(Completed);
+                List<string> shown = Dialogs.WaitFor(Completed);
                 Assert.Equal(rows, OpenVoxSends(sent));
 
                 Ui.Click(agents, "Apply_Click");   // the sent agents come back checked
@@ -82,13 +82,13 @@ namespace InsuranceSmS.Tests
         public void AnAgentSendLogsTheHeaderItWasSentWith()
         {
             bool useSqlLite = Globals.useSqlLite;
-            using (Form1 form = LogIn("UseOpenVox"))
+            using (Form1 form = Crm.LoginToSend("UseOpenVox"))
             {
                 try
                 {
                     Globals.useSqlLite = true;
                     Task.Run(() => SendLogObject.CreateSqlLiteSendLogObjectTable()).Wait();
-                    var agents = Open<AgentForm>(form, "Agents");
+                    var agents = Crm.Open<AgentForm>(form, "Agents");
                     Ui.Click(agents, "Apply_Click");
                     var grid = Ui.Get<DataGridView>(agents, "ResultsGrid");
                     foreach (DataGridViewRow row in Checked(grid).Skip(1)) row.Cells["Chk"].Value = false;
@@ -97,7 +97,7 @@ namespace InsuranceSmS.Tests
                     Ui.Get<TextBox>(agents, "SmSText").Text = text;
                     Ui.Get<TextBox>(agents, "SmSEmailHeader").Text = header;
                     Ui.Click(agents, "SmSSendButton_Click");
-                    WaitForDialog(Completed);
+                    Dialogs.WaitFor(Completed);
 
                     DataTable log = Task.Run(() => SendLogObject.GetTableLogObjectList("Body = '" + text + "'")).Result;
                     DataRow logged = Assert.Single(log.Rows.Cast<DataRow>());
@@ -114,9 +114,9 @@ namespace InsuranceSmS.Tests
         [Fact]
         public void TheSupervisorFilterKeepsOnlyThatSupervisorsAgents()
         {
-            using (Form1 form = LogIn("UseOpenVox"))
+            using (Form1 form = Crm.LoginToSend("UseOpenVox"))
             {
-                var agents = Open<AgentForm>(form, "Agents");
+                var agents = Crm.Open<AgentForm>(form, "Agents");
                 var supervisor = Ui.Get<ComboBox>(agents, "Supervisor");
                 Raise(supervisor, typeof(ComboBox), "OnDropDown");
                 supervisor.SelectedItem = Assert.Single(supervisor.Items.Cast<string>());
@@ -132,9 +132,9 @@ namespace InsuranceSmS.Tests
         [Fact]
         public void GrossAndDurationChecksEnableTheirRangesAndTheRangesFilter()
         {
-            using (Form1 form = LogIn("UseOpenVox"))
+            using (Form1 form = Crm.LoginToSend("UseOpenVox"))
             {
-                var policies = Open<PolicyForm>(form, "Policies");
+                var policies = Crm.Open<PolicyForm>(form, "Policies");
                 Assert.True(Ui.WaitFor(() => !Ui.Get<bool>(policies, "StillWorking")));
                 Raise(Ui.Get<CheckBox>(policies, "UseGross"), typeof(Control), "OnClick");
                 Raise(Ui.Get<CheckBox>(policies, "UseDuration"), typeof(Control), "OnClick");
@@ -154,33 +154,6 @@ namespace InsuranceSmS.Tests
                 Assert.All(rows, r => Assert.Equal(12, Convert.ToInt32(r.Cells["Duration"].Value)));
                 Assert.Contains(rows, r => Convert.ToInt32(r.Cells["PolicyCode"].Value) == 1001);   // 320.5, 12 months
             }
-        }
-
-        // Logs in, types the passwords the config doesn't keep and picks the channel; no pause
-        // between messages.
-        static Form1 LogIn(string channel)
-        {
-            Form1 form = Crm.Login();
-            Assert.False(Ui.Get<Panel>(form, "LoginPanel").Visible);
-            var settings = new Dictionary<string, string>
-            {
-                ["SmsUserName"] = "smsuser", ["SmsPassword"] = "sms1234", ["SmSDelay"] = "0",
-                ["OpenVoxIp"] = "127.0.0.1:18082", ["OpenVoxUserName"] = "smsuser", ["OpenVoxPassword"] = "sms1234", ["OpenVoxDelay"] = "0",
-                ["ViberAPIKey"] = "dGVzdGtleQ==", ["ViberUrl"] = "http://127.0.0.1:18083/omni/v1/Send", ["ViberSender"] = "InsuranceSmS", ["SmSSender"] = "InsSmS",
-            };
-            foreach (var setting in settings) Ui.Get<Control>(form, setting.Key).Text = setting.Value;
-            Ui.Get<RadioButton>(form, channel).Checked = true;
-            Dialogs.Take();
-            return form;
-        }
-
-        static T Open<T>(Form1 form, string tab) where T : Form
-        {
-            Ui.Call(form, "OpenChildTab", tab, "");
-            Application.DoEvents();
-            var child = (T)Application.OpenForms[typeof(T).Name];
-            Assert.Same(form, child.TopLevelControl);
-            return child;
         }
 
         // Raises a control's event the way Windows Forms does for the user, so the designer's wiring runs.
@@ -223,7 +196,7 @@ namespace InsuranceSmS.Tests
             Ui.Get<TextBox>(child, "SmSText").Text = Token();
 
             Ui.Click(child, "SmSSendButton_Click");
-            WaitForDialog(Completed, 60);
+            Dialogs.WaitFor(Completed, 60);
             // Each row as the completion message is answered: sent (unchecked and green) or not.
             bool[] sent = rows.Select(r => !Convert.ToBoolean(r.Cells["Chk"].Value) && r.DefaultCellStyle.BackColor == Color.LightGreen).ToArray();
             Ui.WaitFor(() => Checked(grid).Count == 0);   // a send still going on ends before the form closes
@@ -233,14 +206,6 @@ namespace InsuranceSmS.Tests
 
         static List<DataGridViewRow> Checked(DataGridView grid) =>
             grid.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToBoolean(r.Cells["Chk"].Value)).ToList();
-
-        static List<string> WaitForDialog(string text, int seconds = 30)
-        {
-            var shown = new List<string>();
-            bool seen = Ui.WaitFor(() => { shown.AddRange(Dialogs.Take()); return shown.Contains(text); }, seconds);
-            Assert.True(seen, "no \"" + text + "\"; shown: " + string.Join(" | ", shown));
-            return shown;
-        }
 
         static string Token() => "SLIP" + Guid.NewGuid().ToString("N").Substring(0, 12).ToUpperInvariant();
 

@@ -29,6 +29,13 @@ namespace InsuranceSmS.Tests
             return true;
         }
 
+        /// <summary>Lets the window thread run while the program's own task completes, as its handlers would.</summary>
+        public static T Finish<T>(System.Threading.Tasks.Task<T> task)
+        {
+            if (!WaitFor(() => task.IsCompleted, 60)) throw new TimeoutException();
+            return task.GetAwaiter().GetResult();
+        }
+
         public static Form1 NewForm1()
         {
             Dialogs.Start();
