@@ -1584,7 +1584,7 @@ namespace InsuranceSmS
 
 				// final
 				string FinalSql = ""
-				+ "select cast(2 as bit) as chk," + Environment.NewLine
+				+ "select cast(2 as bit) as Chk," + Environment.NewLine
 				+ "FCUSTOMR.Code as Code," + Environment.NewLine
 				+ "FCUSTOMR.Description as CustomerDescription," + Environment.NewLine
 				+ "(select description from FAgents where fcustomr.Agent=fagents.code ) as AgentDescription," + Environment.NewLine

@@ -39,6 +39,31 @@ namespace InsuranceSmS.Tests
         }
 
         [Fact]
+        public void ReclaimsListTheCarBranchCustomersWhoLeftForACheckedInsurer()
+        {
+            using (Form1 main = Crm.Login())
+            using (CustomerForm form = Crm.Open<CustomerForm>(main, "Customers"))
+            {
+                var mainTab = Ui.Get<TabControl>(form, "MainTab");
+                mainTab.SelectedTab = mainTab.TabPages["ReclaimsTab"];
+                var inscos = Ui.Get<DataGridView>(form, "ReclaimsInscoGrid");
+                Assert.True(Ui.WaitFor(() => inscos.Rows.Count > 0));
+                Ui.Call(form, "SelectAllAgents_Click", Ui.Get<Button>(form, "SelectAllInscos"), EventArgs.Empty);
+                Ui.Get<ComboBox>(form, "ReclaimsBranchDescription").Text = "ΑΥΤΟΚΙΝΗΤΑ,001";
+                Ui.Click(form, "ReclaimsResultsButton_Click");
+
+                var results = Ui.Get<DataGridView>(form, "ResultsGrid");
+                // 105 refuses SMS, 107 has no new insurer, 102 left the fire branch.
+                Assert.Equal(new[] { 101, 103 }, Codes(results, "Code"));
+                Assert.Equal("ΙΚΧ-1234", Cell(results, "Code", 101, "ReclaimsCharacteristic"));
+                Assert.Equal("Allianz", Cell(results, "Code", 103, "NewInsuranceCompany"));
+                Assert.True((bool)Row(results, "Code", 103).Cells["Chk"].Value);
+                Assert.Equal(Color.DarkGreen, Ui.Get<Button>(form, "ReclaimsResultsButton").ForeColor);
+                Assert.Empty(Dialogs.Take());
+            }
+        }
+
+        [Fact]
         public void AgentFilterFindsTheActiveAgentsOfASupervisorAndUnchecksALandline()
         {
             using (Form1 main = Crm.Login())
