@@ -80,6 +80,9 @@ namespace InsuranceSmS
 			}
 			configuration.Save(ConfigurationSaveMode.Modified);
 			ConfigurationManager.RefreshSection("appSettings");
+			// Mono's RefreshSection does nothing: drop its cached configuration so the next read loads the saved file.
+			object configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic)?.GetValue(null);
+			configSystem?.GetType().GetField("cfg", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(configSystem, null);
 		}
 
 		/// <summary>

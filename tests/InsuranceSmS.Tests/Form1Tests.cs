@@ -1,3 +1,4 @@
+using System;
 using System.Configuration;
 using System.Windows.Forms;
 using Xunit;
@@ -28,6 +29,41 @@ namespace InsuranceSmS.Tests
                 Assert.True(Ui.Get<RadioButton>(form, "UseViber").Checked);
                 Assert.False(Ui.Get<RadioButton>(form, "UseGlobalSmS").Checked);
                 Assert.Equal("127.0.0.1:18082", Ui.Get<TextBox>(form, "OpenVoxIp").Text);
+            }
+        }
+
+        [Fact]
+        public void ASavedCustomerTemplateShowsAtOnceOnTheTextTabAndInANewCustomerForm()
+        {
+            string title = "TITLE " + Guid.NewGuid().ToString("N"), text = "TEMPLATE " + Guid.NewGuid().ToString("N");
+            using (Form1 main = Crm.Login())
+            {
+                Ui.Call(main, "OpenChildTab", "setupTabPage", "");
+                var setup = Ui.Get<TabControl>(main, "SetupPanel");
+                setup.SelectedTab = setup.TabPages["TextTab"];
+                var text1 = Ui.Get<RadioButton>(main, "Text1");
+                text1.Checked = true;
+                Ui.Get<TextBox>(main, "Subject").Text = title;
+                Ui.Get<TextBox>(main, "SmSText").Text = text;
+                Ui.Click(main, "SaveSmSTextButton_Click");
+
+                Assert.Equal(title, text1.Text);
+                Ui.Click(main, "Text1_Click");
+                Assert.Equal(text, Ui.Get<TextBox>(main, "SmSText").Text);
+
+                using (CustomerForm form = Crm.Open<CustomerForm>(main, "Customers"))
+                {
+                    Ui.Click(form, "Apply_Click");
+                    var mainTab = Ui.Get<TabControl>(form, "MainTab");
+                    mainTab.SelectedTab = mainTab.TabPages["SendTab"];
+                    var customerText1 = Ui.Get<RadioButton>(form, "Text1");
+                    Assert.Equal(title, customerText1.Text);
+                    customerText1.Checked = true;
+                    Ui.Click(form, "Text1_Click");
+                    Assert.Equal(text, Ui.Get<TextBox>(form, "SmSText").Text);
+                    Assert.Equal(title, Ui.Get<TextBox>(form, "SmSEmailHeader").Text);
+                }
+                Assert.Empty(Dialogs.Take());
             }
         }
 
