@@ -5,7 +5,6 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using InsuranceSmS.Classes.ViberYuboto;
@@ -75,6 +74,37 @@ namespace InsuranceSmS.Tests
                     Assert.Equal("OK", r["Status"]);
                     Assert.Equal(text, r["Body"]);
                 });
+            }
+        }
+
+        [Fact]
+        public void DirectSendFromTheToolbarGoesThroughGlobalSmsAndIsLoggedAndAWrongMobileIsRefused()
+        {
+            string text = "DIRECT" + Token();
+            using (Form1 form1 = Crm.LoginToSend("UseGlobalSmS"))
+            using (SqliteLog())
+            {
+                form1.Controls.OfType<ToolStrip>().Single(t => t.Items.ContainsKey("QuickForm")).Items["QuickForm"].PerformClick();
+                var quick = (QuickForm)Application.OpenForms["QuickForm"];
+                var send = Ui.Get<Button>(quick, "SendButton");
+                Ui.Get<TextBox>(quick, "MessageText").Text = text;
+
+                quick.SearchText.Text = "12345";
+                Ui.Click(quick, "SendButton_Click");
+                Assert.Equal(new[] { "Δεν υπάρχει σωστό νούμερο κινητού" }, Dialogs.Take());
+
+                quick.SearchText.Text = "6944123456";
+                Ui.Click(quick, "SendButton_Click");
+                Assert.True(Ui.WaitFor(() => send.Enabled));
+
+                Assert.Equal("OK", Ui.Get<Label>(quick, "ResultLabel").Text);
+                string request = Assert.Single(ServiceRequests(), l => l.Contains("/sms/sendSMS?") && l.Contains("message=" + text));
+                Assert.Contains("phone=+306944123456&", request);
+                DataRow logged = Assert.Single(Ui.Finish(SendLogObject.GetTableLogObjectList("Body = '" + text + "'")).Rows.Cast<DataRow>());
+                Assert.Equal("Direct", logged["Module"]);
+                Assert.Equal("6944123456", logged["MobileNo"]);
+                Assert.Equal("OK", logged["Status"]);
+                Assert.Empty(Dialogs.Take());
             }
         }
 
@@ -285,22 +315,13 @@ namespace InsuranceSmS.Tests
 
         /// <summary>
         /// Turns on the contact notes (fcusmark / fAgeMark) as the Parameters page saves them, and
-        /// back off at the end. The program reads them from ConfigurationManager.AppSettings, which
-        /// Mono does not reload on RefreshSection, so its cached copy is dropped here.
+        /// back off at the end.
         /// </summary>
         static IDisposable ContactMarking(Form1 form1)
         {
             var saved = new Dictionary<string, string> { ["IwUpdateAllow"] = "True", ["IwSmSAction"] = "5" }
                 .ToDictionary(p => p.Key, p => { string old = ConfigurationManager.AppSettings[p.Key]; form1.UpdateSetting(p.Key, p.Value); return old; });
-            ReloadAppSettings();
-            return new Undo(() => { foreach (var p in saved) form1.UpdateSetting(p.Key, p.Value); ReloadAppSettings(); });
-        }
-
-        static void ReloadAppSettings()
-        {
-            const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-            object system = typeof(ConfigurationManager).GetField("configSystem", Any)?.GetValue(null);
-            system?.GetType().GetField("cfg", Any)?.SetValue(system, null);
+            return new Undo(() => { foreach (var p in saved) form1.UpdateSetting(p.Key, p.Value); });
         }
 
         /// <summary>The local SQLite send log, on as with UseSqlLite at start-up.</summary>
