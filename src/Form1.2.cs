@@ -92,6 +92,11 @@ namespace InsuranceSmS
                 MessageBox.Show("Βάλτε Τίτλο.");
                 return;
             }
+            if (!TitlePanel.Controls.OfType<RadioButton>().Any(r => r.Checked))
+            {
+                MessageBox.Show("Επιλέξτε Μύνημα");
+                return;
+            }
             // SaveText reads SmSText and Subject, so both boxes are cleared only after it returns.
             // GetTextLabels runs after the save so the radio captions pick up the new title.
             SaveText();
@@ -415,8 +420,8 @@ namespace InsuranceSmS
                 string sql = "";
                 string sql1 = "Select Code,Description,Agent from Fcustomr where ComViaSms=0";
                 // Report 2 is a union of two customer sets, both with ComViaSms = 1. The first
-                // holds customers whose Code appears in the FCUSADDR subquery on primary address,
-                // mobile length of 10 and a "69" prefix. The second holds customers with no
+                // holds customers whose primary address has a mobile that is not 10 long or lacks
+                // the "69" prefix. The second holds customers with no
                 // FCUSADDR row marked primary at all. In both, PrimaryAddress reads 'Error' when
                 // the first address row is not primary, or, through isnull, when the customer has
                 // no address row.
@@ -425,7 +430,7 @@ isnull((Select top 1 iif(PrimaryAddress = 0, 'Error', '') from FCUSADDR where FC
 from Fcustomr where ComViaSms = 1	
 and Code in	
 (	 
-	Select Customer from FCUSADDR where PrimaryAddress = 1 and LEN(Mobile)<> 10 or Left(mobile,2)<> '69' 
+	Select Customer from FCUSADDR where PrimaryAddress = 1 and (LEN(Mobile)<> 10 or Left(mobile,2)<> '69') 
 )	 
 union	
 Select Code, Description, Agent,(Select top 1 Mobile from FCUSADDR where FCUSADDR.Customer = FCUSTOMR.code)as Mobile,	

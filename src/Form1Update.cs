@@ -38,6 +38,7 @@ namespace InsuranceSmS
                 HttpWebResponse resp = (HttpWebResponse)request.GetResponse();
                 
                 DateTime  remoteModifieTime = resp.LastModified;
+                resp.Close();
                 if (remoteModifieTime  > localModifiedTime)
                 {
                     UpdateLoginButton.Text = "Update";
@@ -147,6 +148,7 @@ namespace InsuranceSmS
                     catch (System.IO.IOException iox)
                     {
                         Console.WriteLine(iox.Message);
+                        throw;
                     }
                 }
 
@@ -300,7 +302,9 @@ namespace InsuranceSmS
                 newB.AutoSize = false;
                 newB.Size = new Size(20, 40);
                
-                MyToolStrip.Items.AddRange(new ToolStripItem[] { closeB, s1,  Customers, Agents, Policies , s1,s1, QuickForm,  s1, Params });
+                ToolStripSeparator s2 = new ToolStripSeparator(), s3 = new ToolStripSeparator(), s4 = new ToolStripSeparator();
+                foreach (ToolStripSeparator s in new[] { s2, s3, s4 }) { s.AutoSize = false; s.Size = s1.Size; }
+                MyToolStrip.Items.AddRange(new ToolStripItem[] { closeB, s1,  Customers, Agents, Policies , s2,s3, QuickForm,  s4, Params });
 
 
                 closeB.Name = "Exit";

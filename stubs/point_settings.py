@@ -10,7 +10,7 @@ STAND_INS = {
     "GlobalSmsAddress": ("http://www.globalsms.gr", "http://127.0.0.1:18081"),
     "GlobalSmsBalanceAddress": ("http://5.175.6.159", "http://127.0.0.1:18081"),
     "ViberDlrAddress": ("https://services.yuboto.com/omni/v1/Dlr", "http://127.0.0.1:18083/omni/v1/Dlr"),
-    "UpdateAddress": ("http://www.appvendor.example/Updates/", "http://127.0.0.1:18084/Updates/"),
+    "UpdateAddress": ("https://www.appvendor.example/Updates/", "http://127.0.0.1:18084/Updates/"),
     "LoginPath": ("", "127.0.0.1,14330"),
     "LoginDatabase": ("", "InsuranceCrm"),
     "LoginUserName": ("", "crmuser"),

@@ -230,7 +230,8 @@ namespace InsuranceSmS.Tests
 
                 Ui.Get<RadioButton>(main, "DiagReport2").Checked = true;
                 Ui.Click(main, "DiagRefreshButton_Click");
-                // 104 has a landline, 107 a mobile with spaces, 106 no primary address.
+                // 104 has a landline, 107 a mobile with spaces, 106 no primary address; 102 a good
+                // primary mobile and a landline on another address.
                 Assert.Equal(new[] { 104, 106, 107 }, Codes(grid, "Code"));
                 Assert.Equal("Error", Cell(grid, "Code", 106, "PrimaryAddress"));
                 Assert.Equal("", Cell(grid, "Code", 104, "PrimaryAddress"));

@@ -42,9 +42,13 @@ namespace InsuranceSmS.Tests
                 var setup = Ui.Get<TabControl>(main, "SetupPanel");
                 setup.SelectedTab = setup.TabPages["TextTab"];
                 var text1 = Ui.Get<RadioButton>(main, "Text1");
-                text1.Checked = true;
                 Ui.Get<TextBox>(main, "Subject").Text = title;
                 Ui.Get<TextBox>(main, "SmSText").Text = text;
+                // With no title button checked the save is refused and the typed template stays.
+                Ui.Click(main, "SaveSmSTextButton_Click");
+                Assert.Equal(new[] { "Επιλέξτε Μύνημα" }, Dialogs.Take());
+                Assert.Equal(text, Ui.Get<TextBox>(main, "SmSText").Text);
+                text1.Checked = true;
                 Ui.Click(main, "SaveSmSTextButton_Click");
 
                 Assert.Equal(title, text1.Text);
