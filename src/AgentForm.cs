@@ -88,8 +88,8 @@ namespace InsuranceSmS
             }
         }
         /// <summary>
-        /// Also runs on every Resize, so the Results and Send tabs are removed again each time.
-        /// Only GetResultsToSend adds them back.
+        /// Also runs on every Resize. The Results and Send tabs are removed only while ResultsGrid
+        /// has no rows; only GetResultsToSend adds them back.
         /// </summary>
         private void Setformsizes()
         {
@@ -103,8 +103,8 @@ namespace InsuranceSmS
                 Globals.DoubleBuffered(ResultsGrid, true);
                 SmSText.Dock = DockStyle.Fill;
                 SmSText.BringToFront();
-                MainTab.TabPages.Remove(ResultsTab);
-                MainTab.TabPages.Remove(SendTab);
+                if (ResultsGrid.Rows.Count == 0) MainTab.TabPages.Remove(ResultsTab);
+                if (ResultsGrid.Rows.Count == 0) MainTab.TabPages.Remove(SendTab);
                 // Scheduled sending is offered only with UseGlobalSmS, because only
                 // SendSmsViaGlobal receives the date and time.
                 SendLaterGroup.Enabled = Globals.Form1.UseGlobalSmS.Checked;

@@ -123,10 +123,10 @@ namespace InsuranceSmS
 				SmSText.BringToFront();
 
 				// Tabs are hide
-				MainTab.TabPages.Remove(ResultsTab);
+				if (ResultsGrid.Rows.Count == 0) MainTab.TabPages.Remove(ResultsTab);
 				// The results and send tabs stay hidden until a query returns rows.
 				// GetResultsToSend and CreateSql add them back.
-				MainTab.TabPages.Remove(SendTab);
+				if (ResultsGrid.Rows.Count == 0) MainTab.TabPages.Remove(SendTab);
 
 				// Send Later Group
 				SendLaterGroup.Enabled = Globals.Form1.UseGlobalSmS.Checked;

@@ -35,6 +35,8 @@ namespace InsuranceSmS.Tests
                 Assert.All(results.Rows.Cast<DataGridViewRow>(), row => Assert.True((bool)row.Cells["Chk"].Value));
                 Assert.Contains(Ui.Get<TabPage>(form, "SendTab"), Ui.Get<TabControl>(form, "MainTab").TabPages.Cast<TabPage>());
                 Assert.Empty(Dialogs.Take());
+
+                ResizeKeepsTheResults(form);
             }
         }
 
@@ -84,6 +86,8 @@ namespace InsuranceSmS.Tests
                 Assert.True((bool)Row(results, "Code", 2).Cells["Chk"].Value);
                 Assert.False((bool)Row(results, "Code", 3).Cells["Chk"].Value);
                 Assert.Empty(Dialogs.Take());
+
+                ResizeKeepsTheResults(form);
             }
         }
 
@@ -282,6 +286,16 @@ namespace InsuranceSmS.Tests
                 Assert.Equal("6944123456", row.Cells["ToFromNumber"].Value);
                 Assert.Empty(Dialogs.Take());
             }
+        }
+
+        // A resize of a form with results leaves its results and send tabs in place.
+        private static void ResizeKeepsTheResults(Form form)
+        {
+            form.WindowState = FormWindowState.Normal;
+            Application.DoEvents();
+            var tabs = Ui.Get<TabControl>(form, "MainTab").TabPages.Cast<TabPage>();
+            Assert.Contains(Ui.Get<TabPage>(form, "ResultsTab"), tabs);
+            Assert.Contains(Ui.Get<TabPage>(form, "SendTab"), tabs);
         }
 
         // The policy form fills its cover grids and branch combos off the window thread, after
