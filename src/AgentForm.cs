@@ -278,9 +278,10 @@ namespace InsuranceSmS
                 }
 
                 // The month and day names are placeholders, replaced just below. Month and day are
-                // bounded separately: 10/03 to 20/05 gives months 3–5 and days 10–20, so 25/04
-                // does not match.
-                squery += ChristianNameDay.Checked ? " and FirstName in (select FirstName from FCELEB where month between Frmchrmon and ToChrMnth and day between Frmchrday and Tochrday) " + Environment.NewLine : "";
+                // compared together as month*100+day, so 10/03 to 20/05 keeps 25/04. A range whose
+                // start comes after its end, such as 20/12 to 10/01, crosses the year end and joins
+                // the two bounds with or.
+                squery += ChristianNameDay.Checked ? " and FirstName in (select FirstName from FCELEB where (month*100+day >= Frmchrmon*100+Frmchrday AndOr month*100+day <= ToChrMnth*100+Tochrday)) " + Environment.NewLine : "";
                 string FromChrMonth = FromChristianDate.Value.Month.ToString();
                 string FromChrDay = FromChristianDate.Value.Day.ToString();
                 string ToChrMonth = ToChristianDate.Value.Month.ToString();
@@ -291,11 +292,13 @@ namespace InsuranceSmS
                 squery = squery.Replace("ToChrMnth", ToChrMonth);
                 squery = squery.Replace("Frmchrday", FromChrDay);
                 squery = squery.Replace("Tochrday", ToChrDay);
+                squery = squery.Replace("AndOr", FromChristianDate.Value.ToString("MMdd").CompareTo(ToChristianDate.Value.ToString("MMdd")) > 0 ? "or" : "and");
 
-                // Bounded like the name-day filter: month range and day range are checked
-                // independently, with the year ignored.
-                squery += (BirthDay.Checked ? " and DATEPART(Month,Fagents.birthdate) between " + FromBirthDate.Value.Month + " and " + ToBirthDate.Value.Month + Environment.NewLine +
-                                              " and  DATEPART(day,Fagents.birthdate) between " + FromBirthDate.Value.Day + " and " + ToBirthDate.Value.Day : "");
+                // Bounded like the name-day filter: month and day are compared together, with the
+                // year ignored.
+                squery += (BirthDay.Checked ? " and (DATEPART(Month,Fagents.birthdate)*100+DATEPART(day,Fagents.birthdate) >= " + FromBirthDate.Value.Month + "*100+" + FromBirthDate.Value.Day +
+                                              (FromBirthDate.Value.ToString("MMdd").CompareTo(ToBirthDate.Value.ToString("MMdd")) > 0 ? " or" : " and") + Environment.NewLine +
+                                              " DATEPART(Month,Fagents.birthdate)*100+DATEPART(day,Fagents.birthdate) <= " + ToBirthDate.Value.Month + "*100+" + ToBirthDate.Value.Day + ")" : "");
                 var emailFilter = "";
                 if (HasEmail.Checked)
                 {

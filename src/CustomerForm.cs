@@ -482,11 +482,12 @@ namespace InsuranceSmS
 
 				// Christian Day
 				var ChristianDay = !ChristianNameDay.Checked ? ""
-					: " and FirstName in (select FirstName from FCELEB where month between Frmchrmon and ToChrMnth and day between Frmchrday and Tochrday) " + Environment.NewLine;
-				// Name days and birthdays test month and day separately, each with BETWEEN. A
-				// range 01/05 to 31/05 keeps month 5 and days 1 to 31. The registration filter
-				// below instead compares whole dates written as yyyyMMdd, which SQL Server reads
-				// the same under any language setting.
+					: " and FirstName in (select FirstName from FCELEB where (month*100+day >= Frmchrmon*100+Frmchrday AndOr month*100+day <= ToChrMnth*100+Tochrday)) " + Environment.NewLine;
+				// Name days and birthdays compare month and day together as month*100+day, so
+				// 10/03 to 20/05 keeps 25/04. A range whose start comes after its end, such as
+				// 20/12 to 10/01, crosses the year end and joins the two bounds with or. The
+				// registration filter below instead compares whole dates written as yyyyMMdd,
+				// which SQL Server reads the same under any language setting.
 				string frmchrmon = FromChristianDate.Value.Month.ToString();
 				string frmchrday = FromChristianDate.Value.Day.ToString();
 				string ToChrMnth = ToChristianDate.Value.Month.ToString();
@@ -495,11 +496,13 @@ namespace InsuranceSmS
 				ChristianDay = ChristianDay.Replace("ToChrMnth", ToChrMnth);
 				ChristianDay = ChristianDay.Replace("Frmchrday", frmchrday);
 				ChristianDay = ChristianDay.Replace("Tochrday", tochrday);
+				ChristianDay = ChristianDay.Replace("AndOr", FromChristianDate.Value.ToString("MMdd").CompareTo(ToChristianDate.Value.ToString("MMdd")) > 0 ? "or" : "and");
 
 				// Birth Day
 				var BirthDate = !BirthDay.Checked ? ""
-					: " and DATEPART(Month,fcustomr.birthdate) between " + FromBirthDate.Value.Month.ToString() + " and " + ToBirthDate.Value.Month.ToString()
-					+ Environment.NewLine + " and  DATEPART(day,fcustomr.birthdate) between " + FromBirthDate.Value.Day.ToString() + " and " + ToBirthDate.Value.Day.ToString();
+					: " and (DATEPART(Month,fcustomr.birthdate)*100+DATEPART(day,fcustomr.birthdate) >= " + FromBirthDate.Value.Month.ToString() + "*100+" + FromBirthDate.Value.Day.ToString()
+					+ (FromBirthDate.Value.ToString("MMdd").CompareTo(ToBirthDate.Value.ToString("MMdd")) > 0 ? " or" : " and")
+					+ Environment.NewLine + " DATEPART(Month,fcustomr.birthdate)*100+DATEPART(day,fcustomr.birthdate) <= " + ToBirthDate.Value.Month.ToString() + "*100+" + ToBirthDate.Value.Day.ToString() + ")";
 
 				// Registration Date
 				string RegDate = !this.RegDate.Checked ? ""

@@ -37,6 +37,25 @@ namespace InsuranceSmS.Tests
                 Assert.Empty(Dialogs.Take());
 
                 ResizeKeepsTheResults(form);
+
+                // 108 was born on 29/06; 102 on 15/08 and 104 on 03/03.
+                group1.Text = "";
+                Ui.Get<RadioButton>(form, "AllEmail").Checked = true;
+                Ui.Get<CheckBox>(form, "BirthDay").Checked = true;
+                SetRange(form, "BirthDate", new DateTime(2000, 5, 20), new DateTime(2000, 7, 10));
+                Ui.Click(form, "Apply_Click");
+                Assert.Contains(108, Codes(results, "Code"));
+                Assert.DoesNotContain(102, Codes(results, "Code"));
+                Assert.DoesNotContain(104, Codes(results, "Code"));
+
+                // ΔΗΜΗΤΡΗΣ (106) has his name day in 30 days, Κατερινα (107) in 90.
+                Ui.Get<CheckBox>(form, "BirthDay").Checked = false;
+                Ui.Get<CheckBox>(form, "ChristianNameDay").Checked = true;
+                SetMonthsAround(form, "ChristianDate", DateTime.Today.AddDays(30));
+                Ui.Click(form, "Apply_Click");
+                Assert.Contains(106, Codes(results, "Code"));
+                Assert.DoesNotContain(107, Codes(results, "Code"));
+                Assert.Empty(Dialogs.Take());
             }
         }
 
@@ -88,6 +107,24 @@ namespace InsuranceSmS.Tests
                 Assert.Empty(Dialogs.Take());
 
                 ResizeKeepsTheResults(form);
+
+                // 3 was born on 21/01, inside a range over the year end; 2 on 21/05.
+                supervisor.SelectedIndex = -1;
+                supervisor.Text = "";
+                Ui.Get<RadioButton>(form, "AllActive").Checked = true;
+                Ui.Get<CheckBox>(form, "BirthDay").Checked = true;
+                SetRange(form, "BirthDate", new DateTime(2000, 12, 20), new DateTime(2000, 1, 25));
+                Ui.Click(form, "Apply_Click");
+                Assert.Contains(3, Codes(results, "Code"));
+                Assert.DoesNotContain(2, Codes(results, "Code"));
+
+                // ΓΙΩΡΓΟΣ (1) has his name day in 120 days, ΜΑΡΙΑ (2) today.
+                Ui.Get<CheckBox>(form, "BirthDay").Checked = false;
+                Ui.Get<CheckBox>(form, "ChristianNameDay").Checked = true;
+                SetMonthsAround(form, "ChristianDate", DateTime.Today.AddDays(120));
+                Ui.Click(form, "Apply_Click");
+                Assert.Equal(new[] { 1 }, Codes(results, "Code"));
+                Assert.Empty(Dialogs.Take());
             }
         }
 
@@ -296,6 +333,20 @@ namespace InsuranceSmS.Tests
             var tabs = Ui.Get<TabControl>(form, "MainTab").TabPages.Cast<TabPage>();
             Assert.Contains(Ui.Get<TabPage>(form, "ResultsTab"), tabs);
             Assert.Contains(Ui.Get<TabPage>(form, "SendTab"), tabs);
+        }
+
+        private static void SetRange(Form form, string pickers, DateTime from, DateTime to)
+        {
+            Ui.Get<DateTimePicker>(form, "From" + pickers).Value = from;
+            Ui.Get<DateTimePicker>(form, "To" + pickers).Value = to;
+        }
+
+        // From the 28th of the month before the day to the 1st of the month after it, so the
+        // range's first day of the month is after its last.
+        private static void SetMonthsAround(Form form, string pickers, DateTime day)
+        {
+            DateTime first = new DateTime(day.Year, day.Month, 1);
+            SetRange(form, pickers, first.AddMonths(-1).AddDays(27), first.AddMonths(1));
         }
 
         // The policy form fills its cover grids and branch combos off the window thread, after
