@@ -1468,8 +1468,8 @@ namespace InsuranceSmS
 		{
 			try
 			{
-				// Items are "Description,BranchCode". CreateReclaimsSqlFilter takes field 1 as the
-				// branch code. All branches are listed, including inactive ones.
+				// Items are "Description,BranchCode". CreateReclaimsSqlFilter takes the last field as
+				// the branch code. All branches are listed, including inactive ones.
 				foreach (DataRow drr in Globals.SqlToTable("Select Description+','+BranchCode as BranchDescription From dbo.Fbranch ").Rows)
 					ReclaimsBranchDescription.Invoke(new MethodInvoker(() => ReclaimsBranchDescription.Items.Add(drr["BranchDescription"].ToString())));
 			}
@@ -1551,7 +1551,7 @@ namespace InsuranceSmS
 				if (ReclaimsBranchDescription.Text != "")
 				{
 					var aa = ReclaimsBranchDescription.Text.Split(',');
-					NewBranch = " and [CrmLiteDb].dbo.FReclaims.Branch='" + SqlText(aa[1]) + "' ";
+					NewBranch = " and [CrmLiteDb].dbo.FReclaims.Branch='" + SqlText(aa[aa.Length - 1]) + "' ";
 				}
 
 				return ReclaimsExpireDates
