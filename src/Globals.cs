@@ -181,8 +181,9 @@ namespace InsuranceSmS
                     conn.Fetch_dt(SqlString);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message + " SqlSimple");
             }
         }
 
@@ -356,11 +357,11 @@ namespace InsuranceSmS
             {
                 if (!string.IsNullOrEmpty(Input) && IsStringDate(Input))
                 {
-                    // Define the original format
-                    string origFormat = "yyyyMMdd";
+                    // Define the original formats, those IsStringDate accepts
+                    string[] origFormat = { "dd/MM/yyyy", "yyyyMMdd", "yyyy/MM/dd" };
 
                     // Parse the input string to DateTime
-                    DateTime dateValue = DateTime.ParseExact(Input, origFormat, System.Globalization.CultureInfo.InvariantCulture);
+                    DateTime dateValue = DateTime.ParseExact(Input, origFormat, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None);
 
                     // Convert to the desired format
                     string formattedDate = dateValue.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
@@ -426,6 +427,7 @@ namespace InsuranceSmS
                 catch (Exception ex)
                 {
                     MessageBox.Show("Failed to export to Excel. Original error: " + ex.Message);
+                    return;
                 }
 
                 // Open the Excel file
@@ -441,7 +443,7 @@ namespace InsuranceSmS
                 int result = 0;
                 for (int i = 0; i < dgv.Rows.Count; i++)
                 {
-                    if (Convert.ToBoolean(dgv.Rows[i].Cells["chk"].Value.ToString()) == true)
+                    if (Convert.ToBoolean(dgv.Rows[i].Cells["chk"].Value) == true)
                     {
                         result = result + 1;
                     }
@@ -584,7 +586,7 @@ namespace InsuranceSmS
                 //replace AM/PM
                 foreach (string item in Pms)
                 {
-                    ImportText = ImportText.Replace(item, "");
+                    ImportText = System.Text.RegularExpressions.Regex.Replace(ImportText, @"\b" + item + @"\b", "");
                 }
                 return ImportText;
             }
@@ -1007,6 +1009,7 @@ namespace InsuranceSmS
                     FileUrl = uploadUrl + "/" + Path.GetFileName(fullFileName);
                     IsUploaded = await UploadFile(fullFileName);
                     IsFileExists = await VerifyFileExistsAsync(FileUrl);
+                    if (!IsUploaded || !IsFileExists) FileUrl = null;
 
                 }
 

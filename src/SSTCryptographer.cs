@@ -81,7 +81,7 @@ namespace InsuranceSmS
         }
 
 
-        /// Decrypts Input String with Tripple-DES Using Key Provided with strKey
+        /// Decrypts Input String with Tripple-DES Using Key Provided with strKey; null when it cannot be decrypted
         public static string Decrypt(string strEncrypted, string strKey)
         {
             try
@@ -107,9 +107,9 @@ namespace InsuranceSmS
                 objDESCrypto = null;
                 return strDecrypted;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return "Wrong Input. " + ex.Message;
+                return null;
             }
         }
     }

@@ -145,7 +145,7 @@ namespace InsuranceSmS
             }
             foreach (var parameter in parameters)
             {
-                command.Parameters.AddWithValue(parameter.Key, parameter.Value ?? string.Empty);
+                command.Parameters.AddWithValue(parameter.Key, parameter.Value ?? DBNull.Value);
             }
         }
 

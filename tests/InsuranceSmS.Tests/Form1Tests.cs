@@ -29,7 +29,11 @@ namespace InsuranceSmS.Tests
                 Assert.True(Ui.Get<RadioButton>(form, "UseViber").Checked);
                 Assert.False(Ui.Get<RadioButton>(form, "UseGlobalSmS").Checked);
                 Assert.Equal("127.0.0.1:18082", Ui.Get<TextBox>(form, "OpenVoxIp").Text);
+                // A password saved under another key can't be read: it comes back empty, not as an error text.
+                form.UpdateSetting("SmsPassword", SSTCryptographer.Encrypt("sms1234", "another key"));
             }
+            using (Form1 form = Ui.NewForm1())
+                Assert.Equal("", Ui.Get<TextBox>(form, "SmsPassword").Text);
         }
 
         [Fact]

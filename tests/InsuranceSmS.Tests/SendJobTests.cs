@@ -138,7 +138,7 @@ namespace InsuranceSmS.Tests
         [Fact]
         public void PolicySendThroughViberWritesItsMessageRowWithTheMessageId()
         {
-            string text = "Policy viber " + Token();
+            string text = "Policy viber for Adam " + Token();
             using (Form1 form1 = Crm.LoginToSend("UseViber"))
             {
                 Ui.Call(form1, "CreateViberLogTable");
@@ -178,12 +178,32 @@ namespace InsuranceSmS.Tests
 
                 Sync(form1);
 
-                DataRow row = Query("select ViberStatusDescription, ViberLastUpdate, ErrorCode from FIMessages where MessageText = '" + text + "'").Rows[0];
+                DataRow row = Query("select ViberStatusDescription, ViberLastUpdate, SMSLastUpdate, ErrorCode from FIMessages where MessageText = '" + text + "'").Rows[0];
                 Assert.Contains(row["ViberStatusDescription"].ToString(), new[] { "Sent", "Delivered", "Seen" });
                 Assert.NotEqual(DBNull.Value, row["ViberLastUpdate"]);
+                // The report has no SMS entry, so the SMS date stays empty.
+                Assert.Equal(DBNull.Value, row["SMSLastUpdate"]);
                 Assert.Equal(0, Convert.ToInt32(row["ErrorCode"]));
                 Assert.Empty(Dialogs.Take());
             }
+        }
+
+        [Fact]
+        public void AViberImageThatCouldNotBeUploadedIsNotLinkedInTheMessage()
+        {
+            string image = Path.Combine(Path.GetTempPath(), "card" + Token() + ".jpg");
+            File.WriteAllBytes(image, new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
+            using (Form1 form1 = Crm.LoginToSend("UseViber"))
+            {
+                // No upload service answers at this address.
+                Ui.Get<TextBox>(form1, "UploadUrl").Text = "http://127.0.0.1:1/upload";
+                var create = typeof(Globals).GetMethod("CreateYubotoMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+                var message = Ui.Finish((Task<MessageRequest>)create.Invoke(null, new object[] { new Recipient { PhoneNumber = "6944123456", FinalText = "With image", FullFileName = image } }));
+
+                Assert.Null(message.Viber.Image);
+                Assert.Contains(Dialogs.Take(), t => t.Contains("UploadFile"));
+            }
+            File.Delete(image);
         }
 
         [Fact]
@@ -205,6 +225,39 @@ namespace InsuranceSmS.Tests
                 Assert.Equal(0, Convert.ToInt32(row["ErrorCode"]));
                 Assert.Equal("", row["ErrorDescription"]);
                 Assert.Empty(Dialogs.Take());
+            }
+        }
+
+        [Fact]
+        public void APolicySendStampsTheSmsDateAndShowsAStampThatFails()
+        {
+            using (Form1 form1 = Crm.LoginToSend("UseGlobalSmS"))
+            {
+                string mark = ConfigurationManager.AppSettings["FbcPolicySmSDateMark"];
+                form1.UpdateSetting("FbcPolicySmSDateMark", "SmsDate");
+                try
+                {
+                    var policies = Crm.Open<PolicyForm>(form1, "Policies");
+                    Assert.True(Ui.WaitFor(() => !Ui.Get<bool>(policies, "StillWorking")));
+                    var grid = Ui.Get<DataGridView>(policies, "ResultsGrid");
+                    Ui.Click(policies, "Apply_Click");
+                    Assert.True(Ui.WaitFor(() => grid.Rows.Count > 0));
+                    // 1001 is a car policy (FBC00100); 1007 is of branch 003, which has no FBC table.
+                    foreach (DataGridViewRow row in grid.Rows)
+                        row.Cells["Chk"].Value = new[] { "1001", "1007" }.Contains(row.Cells["PolicyCode"].Value.ToString());
+                    Query("update FBC00100 set SmsDate = null where PolicyCode = 9001");
+                    Ui.Get<TextBox>(policies, "SmSText").Text = "STAMP " + Token();
+
+                    Ui.Click(policies, "SmSSendButton_Click");
+                    List<string> shown = Dialogs.WaitFor(Done, 60);
+
+                    Assert.Equal(DateTime.Today, Convert.ToDateTime(Query("select SmsDate from FBC00100 where PolicyCode = 9001").Rows[0][0]));
+                    Assert.Contains(shown, t => t.Contains("FBC00300"));
+                }
+                finally
+                {
+                    form1.UpdateSetting("FbcPolicySmSDateMark", mark);
+                }
             }
         }
 

@@ -180,8 +180,8 @@ namespace InsuranceSmS.Classes.ViberYuboto
                 if (dlrViber != null)
                 {
                     ViberStatusDescription = dlrViber.status;
-                    // Becomes null when the date cannot be parsed; concatenated into the SQL, null
-                    // becomes an empty string literal.
+                    // Becomes null when the date cannot be parsed; it is then written as NULL, as is
+                    // the date of a channel the report lacks.
                     ViberLastUpdate = ConvertToFormattedDateTime(dlrViber.dlrDate);
                 }
 
@@ -201,9 +201,9 @@ namespace InsuranceSmS.Classes.ViberYuboto
                         $"    ErrorCode={this.ErrorCode} " + Environment.NewLine +
                         "   ,ErrorDescription='" + EscapeSql(ErrorMessage) + "' " + Environment.NewLine +
                         "   ,ViberStatusDescription='" + EscapeSql(ViberStatusDescription) + "' " + Environment.NewLine +
-                        "   ,ViberLastUpdate='" + ViberLastUpdate + "' " + Environment.NewLine +
+                        "   ,ViberLastUpdate=" + (string.IsNullOrEmpty(ViberLastUpdate) ? "NULL" : "'" + ViberLastUpdate + "'") + " " + Environment.NewLine +
                         "   ,SMSStatusDescription='" + EscapeSql(SMSStatusDescription) + "' " + Environment.NewLine +
-                        "   ,SMSLastUpdate='" + SMSLastUpdate + "' " + Environment.NewLine +
+                        "   ,SMSLastUpdate=" + (string.IsNullOrEmpty(SMSLastUpdate) ? "NULL" : "'" + SMSLastUpdate + "'") + " " + Environment.NewLine +
                         "   where IsReply=0 and MessageId='" + EscapeSql(this.id) + "'" + Environment.NewLine +
                         " Commit Transaction" + Environment.NewLine +
                         "End"
