@@ -30,13 +30,15 @@ namespace InsuranceSmS
         }
 
         /// Runs one batch and returns its first result set, an empty table when it returns none; throws on an error.
-        public DataTable Fetch_dt(string sql)
+        /// Values typed by the user go in parameters, which the batch names (@Name) instead of holding their text.
+        public DataTable Fetch_dt(string sql, params SqlParameter[] parameters)
         {
             DataTable dt = new DataTable();
             using (SqlConnection connection = new SqlConnection(ConnectionString))
             using (SqlCommand command = new SqlCommand(sql, connection))
             using (SqlDataAdapter adapter = new SqlDataAdapter(command))
             {
+                command.Parameters.AddRange(parameters);
                 adapter.Fill(dt);
             }
             return dt;

@@ -52,7 +52,7 @@ namespace InsuranceSmS
             };
 
         // 2.3 Open a connection on demand and close it after use to handle a small number of concurrent queries
-        public static DataTable MainSqlToTableNewConnection(string key, string SqlString)
+        public static DataTable MainSqlToTableNewConnection(string key, string SqlString, params SqlParameter[] parameters)
         {
             SemaphoreSlim semaphore = _semaphoreDict[key];
             try
@@ -70,7 +70,7 @@ namespace InsuranceSmS
                 {
                     if (connection != null)
                     {
-                        dt = connection.Fetch_dt(SqlString);
+                        dt = connection.Fetch_dt(SqlString, parameters);
                     }
                 }
 

@@ -1,8 +1,11 @@
 using Microsoft.Data.Sqlite;
 using Microsoft.Win32;
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 //Insurance
 namespace InsuranceSmS
@@ -49,8 +52,10 @@ namespace InsuranceSmS
                 {
                     SqlFilterRenewIt = " and Fpolicy.Renewit=0" + Environment.NewLine;
                 }
-                string SqlFilterApplyDuration = UseDuration.Checked ? " and Fpolicy.Duration between " + FromDuration.Text + " and " + ToDuration.Text + Environment.NewLine : "";
-                string SqlFilterApplyGross = UseGross.Checked ? " and Fpolicy.GrossPremium between " + FromGross.Text + " and " + ΤοGross.Text + Environment.NewLine : "";
+                // What the user types goes to the query as parameters; the filter only names them.
+                FilterParameters = new List<SqlParameter> { new SqlParameter("@FromDuration", FromDuration.Text), new SqlParameter("@ToDuration", ToDuration.Text), new SqlParameter("@FromGross", FromGross.Text), new SqlParameter("@ToGross", ΤοGross.Text) };
+                string SqlFilterApplyDuration = UseDuration.Checked ? " and Fpolicy.Duration between @FromDuration and @ToDuration" + Environment.NewLine : "";
+                string SqlFilterApplyGross = UseGross.Checked ? " and Fpolicy.GrossPremium between @FromGross and @ToGross" + Environment.NewLine : "";
                 string SqlFilterPolicyValid = "";
                 if (PolicyValid.Checked == true)
                 {
@@ -78,8 +83,8 @@ namespace InsuranceSmS
                 string SqlFilterAgentCategory = string.IsNullOrEmpty(AgentCategory.Text) ? "" : " and Fagents.Category='" + AgentCategory.Text.Replace("'", "''") + "'" + Environment.NewLine;
                 string SqlFilterAgentGroup1 = string.IsNullOrEmpty(AgentGroup1.Text) ? "" : " and Fagents.Group1='" + AgentGroup1.Text.Replace("'", "''") + "'" + Environment.NewLine;
                 string SqlFilterAgentGroup2 = string.IsNullOrEmpty(AgentGroup2.Text) ? "" : " and Fagents.Group2='" + AgentGroup2.Text.Replace("'", "''") + "'" + Environment.NewLine;
-                string SqlFilterAgentCodeException = string.IsNullOrEmpty(AgentCodeException.Text) ? "" : " and Fagents.Code not in (" + AgentCodeException.Text + ")" + Environment.NewLine;
-                string SqlFilterAgentCodeOnly = string.IsNullOrEmpty(AgentCodeOnly.Text) ? "" : " and Fagents.Code in (" + AgentCodeOnly.Text + ")" + Environment.NewLine;
+                string SqlFilterAgentCodeException = string.IsNullOrEmpty(AgentCodeException.Text) ? "" : " and Fagents.Code not in (" + AddFilterParameters("@AgentCodeException", AgentCodeException.Text) + ")" + Environment.NewLine;
+                string SqlFilterAgentCodeOnly = string.IsNullOrEmpty(AgentCodeOnly.Text) ? "" : " and Fagents.Code in (" + AddFilterParameters("@AgentCodeOnly", AgentCodeOnly.Text) + ")" + Environment.NewLine;
                 string SqlFilterAgentCodeIncGrid = AgentForm.GetCheckedAgents(AgentsGrid);
                 SqlFilterAgentCodeIncGrid = SqlFilterAgentCodeIncGrid == "" ? "" : " and Fagents.Code in (" + SqlFilterAgentCodeIncGrid + ")" + Environment.NewLine;
                 string CheckedExistsCovers = GetCheckedCoverAndBranches(ExistingCoverGrid);
@@ -120,6 +125,18 @@ namespace InsuranceSmS
                 MessageBox.Show(ex.Message + " Category_DropDown");
                 return "error";
             }
+        }
+        /// <summary>
+        /// AddFilterParameters: Κάθε κωδικός της λίστας (με κόμμα) γίνεται παράμετρος του Filter</summary>
+        /// <returns>String.Τα ονόματα των παραμέτρων για το in (...), π.χ. "@Name0,@Name1" για "12,15"</returns>
+        private string AddFilterParameters(string Name, string Codes)
+        {
+            string[] codes = Codes.Split(',');
+            for (int i = 0; i < codes.Length; i++)
+            {
+                FilterParameters.Add(new SqlParameter(Name + i, codes[i]));
+            }
+            return string.Join(",", codes.Select((code, i) => Name + i));
         }
         /// <summary>
         /// CreateSqlFilterNewRenew: Δημιουργία Filter για το Sql Statement</summary>
@@ -326,7 +343,7 @@ namespace InsuranceSmS
                 Sql = Sql.Replace("fbcFireField2", SqlFilterFbcFireFireField2.Replace("FFLD2", Globals.Form1.FireField2Fbc.Text));
                 Sql = Sql.Replace("FBCxxxxFire", Globals.Form1.IwFireFbc.Text);
 
-                DataTable results = await System.Threading.Tasks.Task.Run(() => Globals.MainSqlToTableNewConnection("MainSql", Sql));
+                DataTable results = await System.Threading.Tasks.Task.Run(() => Globals.MainSqlToTableNewConnection("MainSql", Sql, FilterParameters.ToArray()));
                 if (results.Rows.Count > 0)
                 {
                     ResultsGrid.DataSource = results;

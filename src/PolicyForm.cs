@@ -20,6 +20,8 @@ namespace InsuranceSmS
     {
         bool StillWorking = true;
         bool CancelSending;
+        // The parameters that CreateSqlFilter names in the filter, for the results query.
+        List<SqlParameter> FilterParameters = new List<SqlParameter>();
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.TabControl MainTab;

@@ -3,10 +3,11 @@
 
 SQL Server cannot be had on these machines. This small TDS 7.4 server lets the program's
 System.Data.SqlClient log in with SQL Server authentication and run the T-SQL batches it
-sends to the office CRM. Each database is a SQLite file DIR/<name>.db (names are
-case-insensitive); the others in DIR are attached, so [Db].dbo.Table names work. Every
-statement is translated to SQLite, and a small interpreter runs the batch's control flow
-(IF/ELSE, BEGIN..END, TRY/CATCH, DECLARE/SET, RETURN, transactions, EXEC).
+sends to the office CRM (a batch with parameters comes as sp_executesql). Each database is a
+SQLite file DIR/<name>.db (names are case-insensitive); the others in DIR are attached, so
+[Db].dbo.Table names work. Every statement is translated to SQLite, and a small interpreter
+runs the batch's control flow (IF/ELSE, BEGIN..END, TRY/CATCH, DECLARE/SET, RETURN,
+transactions, EXEC).
 At start, a missing InsuranceCrm or CrmLiteDb database is created from the sample scripts
 beside this file (crm_sample.sql, crm_lite_sample.sql).
 
@@ -526,9 +527,9 @@ class Session:
         self.vars, self.trancount, self.identity = {}, 0, None
 
     # ---- running a batch
-    def batch(self, text):
+    def batch(self, text, params=None):
         out, failed = Reply(), False
-        self.vars, self.identity = {}, None
+        self.vars, self.identity = dict(params or {}), None
         log('batch>', text.strip().replace('\n', '\n       '))
         try:
             try:
@@ -1087,6 +1088,40 @@ def encode(kind, v):
     return struct.pack('<H', len(b)) + b
 
 
+def rpc_request(data):
+    """The statement and the variables of an sp_executesql RPC request whose values are nvarchar,
+    as System.Data.SqlClient sends a command with parameters; None for any other request."""
+    pos = struct.unpack_from('<I', data)[0]                       # past ALL_HEADERS
+    name, pos = struct.unpack_from('<H', data, pos)[0], pos + 2
+    if name == 0xFFFF:
+        name, pos = {10: 'sp_executesql'}.get(struct.unpack_from('<H', data, pos)[0], '?'), pos + 2
+    else:
+        name, pos = data[pos:pos + 2 * name].decode('utf-16-le'), pos + 2 * name
+    pos += 2                                                      # option flags
+    values = []
+    while pos < len(data):
+        n = data[pos]
+        pname, pos = data[pos + 1:pos + 1 + 2 * n].decode('utf-16-le'), pos + 2 + 2 * n
+        if name.lower() != 'sp_executesql' or data[pos] != 0xE7:
+            return None
+        size, pos = struct.unpack_from('<H', data, pos + 1)[0], pos + 8   # type, max size, collation
+        b, v = bytearray(), None
+        if size == 0xFFFF:                                        # nvarchar(max): chunks
+            total, pos = struct.unpack_from('<Q', data, pos)[0], pos + 8
+            while total != 2 ** 64 - 1:
+                n, pos = struct.unpack_from('<I', data, pos)[0], pos + 4
+                if not n:
+                    v = b.decode('utf-16-le')
+                    break
+                b, pos = b + data[pos:pos + n], pos + n
+        else:
+            n, pos = struct.unpack_from('<H', data, pos)[0], pos + 2
+            if n != 0xFFFF:
+                v, pos = data[pos:pos + n].decode('utf-16-le'), pos + n
+        values.append((pname, v))
+    return values[0][1], {p.lower(): ('nvarchar', '', v) for p, v in values[2:]}
+
+
 class Reply:
     def __init__(self):
         self.buf = bytearray()
@@ -1140,11 +1175,15 @@ class Handler(socketserver.BaseRequestHandler):
                         session.reset()
                     n = struct.unpack_from('<I', data)[0] if len(data) >= 4 else 0
                     self.send(session.batch(data[n if 4 <= n <= min(len(data), 1024) else 0:].decode('utf-16-le', 'replace')))
+                elif typ == 0x03 and (rpc := rpc_request(data)):   # RPC: sp_executesql, a batch with parameters
+                    if status & 0x18:
+                        session.reset()
+                    self.send(session.batch(*rpc))
                 elif typ == 0x06:                            # attention
                     r = Reply(); r.done(0x20, 0, 0); self.send(r.buf)
                 else:
                     r = Reply()
-                    r.error(SqlError(50000, 'The SQL Server stand-in only runs SQL batches (got TDS packet type %d).' % typ))
+                    r.error(SqlError(50000, 'The SQL Server stand-in only runs SQL batches and sp_executesql with nvarchar values (got TDS packet type %d).' % typ))
                     r.done(0x02, 0, 0)
                     self.send(r.buf)
         except OSError:
@@ -1210,6 +1249,7 @@ class Handler(socketserver.BaseRequestHandler):
             requested = struct.unpack_from('<I', p, 8)[0]
             self.size = min(max(requested, 512), 32767) if requested else 4096
             r.token(0xE3, b'\x01' + bvar(name) + bvar('master'))                       # ENVCHANGE database
+            r.token(0xE3, b'\x07\x05' + COLLATION + b'\x00')                            # ENVCHANGE collation
             r.token(0xAD, b'\x01' + bytes.fromhex('74000004') + bvar('Microsoft SQL Server') + bytes([16, 0, 3, 0xE8]))
             r.token(0xE3, b'\x04' + bvar(str(self.size)) + bvar('4096'))             # ENVCHANGE packet size
         log('login %r to %r: %s' % (user, db, 'ok' if session else 'refused'))

@@ -108,6 +108,24 @@ namespace InsuranceSmS.Tests
         }
 
         [Fact]
+        public void PolicyFilterLeavesOutOrKeepsOnlyTheTypedAgentCodes()
+        {
+            using (Form1 main = Crm.Login())
+            using (PolicyForm form = OpenPolicyForm(main))
+            {
+                // Of today's new and renewal policies agent 2 has 1002, agent 1 the others. The
+                // codes end in a comma, as typing the next one leaves them.
+                Ui.Get<TextBox>(form, "AgentCodeException").Text = "2,";
+                Assert.Equal(new[] { 1001, 1003, 1007 }, Codes(Apply(form), "PolicyCode"));
+
+                Ui.Get<TextBox>(form, "AgentCodeException").Text = "";
+                Ui.Get<TextBox>(form, "AgentCodeOnly").Text = "2,";
+                Assert.Equal(new[] { 1002 }, Codes(Apply(form), "PolicyCode"));
+                Assert.Empty(Dialogs.Take());
+            }
+        }
+
+        [Fact]
         public void PolicyFilterForProposalsListsTodaysProposalsOnly()
         {
             using (Form1 main = Crm.Login())
