@@ -226,6 +226,8 @@ namespace InsuranceSmS
                 string SqlFilter = CreateSqlFilter();
                 string PayedStatusNewRenew = CreateSqlFilterNewRenew();
                 string PayedStatusProposals = CreateSqlFilterProposals();
+                // Each builder has shown its error already; "error" is no filter to run.
+                if (SqlFilter == "error" || PayedStatusNewRenew == "error" || PayedStatusProposals == "error") { return; }
                 string Sql = "select\ttop 20000 CAST(1 AS BIT) as Chk," + Environment.NewLine +
                "Fpolicy.PolicyCode, Fpolicy.Customer as CustomerCode," + Environment.NewLine +
                "FCUSTOMR.Description as Customer," + Environment.NewLine +

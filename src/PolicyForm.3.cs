@@ -492,34 +492,41 @@ namespace InsuranceSmS
         /// </summary>
         private async void TestButton_Click(object sender, EventArgs e)
         {
-            if (Globals.IsMobileOk(TestMobile.Text))
+            try
             {
-                bool smsglobal = Globals.Form1.UseGlobalSmS.Checked;
-                if (smsglobal)
+                if (Globals.IsMobileOk(TestMobile.Text))
                 {
-                    if (!Globals.CheckInternetConnection()) { MessageBox.Show("Πρόβλημα Internet.Δεν μπορεί να γίνει Αποστολή"); return; }
-                    if (Convert.ToDecimal(Globals.RestSmsUnitsGlobal().Replace("€", "")) < Convert.ToInt32(Globals.Form1.UnitNotifyLimit.Text)) { MessageBox.Show("Αριθμός Μονάδων σε όριο Προειδοποίησης"); }
+                    bool smsglobal = Globals.Form1.UseGlobalSmS.Checked;
+                    if (smsglobal)
+                    {
+                        if (!Globals.CheckInternetConnection()) { MessageBox.Show("Πρόβλημα Internet.Δεν μπορεί να γίνει Αποστολή"); return; }
+                        if (Convert.ToDecimal(Globals.RestSmsUnitsGlobal().Replace("€", "")) < Convert.ToInt32(Globals.Form1.UnitNotifyLimit.Text)) { MessageBox.Show("Αριθμός Μονάδων σε όριο Προειδοποίησης"); }
+
+                    }
+
+                    if (!smsglobal && !Globals.IsOpenVoxDeviceReachable())
+                    {
+                        MessageBox.Show("OpenVox Unreachable. Ελεγξτε ρυθμισεις και συσκευή");
+                        return;
+
+                    }
+
+                    int Items = Globals.CountCheckedGrid(ResultsGrid);
+                    if (Items == 0)
+                    { MessageBox.Show("Δεν υπάρχουν πελάτες για Αποστολή"); }
+                    if (string.IsNullOrEmpty(SmSText.Text)) { MessageBox.Show("Επιλέξτε Κείμενο Αποστολής"); return; }
+
+                    CancelSending = false;
+
+                    await StartSendingSmSAsync(true);
 
                 }
-
-                if (!smsglobal && !Globals.IsOpenVoxDeviceReachable())
-                {
-                    MessageBox.Show("OpenVox Unreachable. Ελεγξτε ρυθμισεις και συσκευή");
-                    return;
-
-                }
-
-                int Items = Globals.CountCheckedGrid(ResultsGrid);
-                if (Items == 0)
-                { MessageBox.Show("Δεν υπάρχουν πελάτες για Αποστολή"); }
-                if (string.IsNullOrEmpty(SmSText.Text)) { MessageBox.Show("Επιλέξτε Κείμενο Αποστολής"); return; }
-
-                CancelSending = false;
-
-                await StartSendingSmSAsync(true);
-
+                else { MessageBox.Show("Δεν υπάρχει σωστό νούμερο κινητού στη σελίδα του κειμένου"); }
             }
-            else { MessageBox.Show("Δεν υπάρχει σωστό νούμερο κινητού στη σελίδα του κειμένου"); }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message + " TestButton_Click");
+            }
 
         }
         private void Text1_Click(object sender, EventArgs e)

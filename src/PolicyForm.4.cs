@@ -595,9 +595,9 @@ namespace InsuranceSmS
             try
             {
                 var dt = await PolicyObject.GetListOfPolicyObjects();
-                // An empty list leaves the grid as it was, so after the last profile is deleted
-                // its old rows stay visible.
-                if (dt.Rows.Count > 0)
+                // An empty list is shown too, so after the last profile is deleted no row stays;
+                // only a failed read (null) leaves the grid as it was.
+                if (dt != null)
                 {
                     ProfilesGrid.DataSource = dt;
                     ProfilesGrid.ColumnHeadersVisible = false;
@@ -615,15 +615,15 @@ namespace InsuranceSmS
             catch (Exception ex) { MessageBox.Show(ex.Message + " FillProfilesGrid"); }
         }
         /// <summary>
-        /// The message body always comes from the send page: it is copied into ProfileBody before
-        /// the body is read, and any edit made in ProfileBody is lost. Returns null when a field
-        /// cannot be converted, for example a non-numeric ProfileId.
+        /// The message body comes from the send page unless the user has edited ProfileBody: the
+        /// send page text is copied into an unedited ProfileBody before the body is read. Returns
+        /// null when a field cannot be converted, for example a non-numeric ProfileId.
         /// </summary>
         private PolicyObject CreatePolicyObject()
         {
             try
             {
-                ProfileBody.Text = SmSText.Text;
+                if (!ProfileBody.Modified) { ProfileBody.Text = SmSText.Text; }
                 return new PolicyObject
                 {
                     Id = Convert.ToInt32(ProfileId.Text),

@@ -240,7 +240,7 @@ namespace InsuranceSmS
                 string MessageToAdd = " Διαδικασία Σε εξέλιξη. Αν κλείσετε την εφαρμογή θα διακοπεί";
                 DialogResult myDialogResult = MessageBox.Show("Βγαίνετε από την εφαρμογή ? " + Environment.NewLine + MessageToAdd, "Προσοχή . Είστε σίγουροι?", MessageBoxButtons.OKCancel);
                 // Only Cancel keeps the form open; OK, or closing the dialog any other way, lets
-                // the close go ahead and stops the sending worker.
+                // the close go ahead and stops the sending worker, as the cancel button does.
                 if (myDialogResult != DialogResult.OK)
                 {
                     switch (myDialogResult)
@@ -250,6 +250,7 @@ namespace InsuranceSmS
                             break;
                     }
                 }
+                if (!e.Cancel) { CancelSending = true; SendBackGroundWorker.CancelAsync(); }
 
             }
 
@@ -345,10 +346,13 @@ namespace InsuranceSmS
                 SmSText.Dock = System.Windows.Forms.DockStyle.Fill;
                 SmSText.BringToFront();
 
-                // The results and send tabs are removed at each resize, so they stay hidden until
-                // code adds them back; a resize after that removes them again.
-                MainTab.TabPages.Remove(ResultsTab);
-                MainTab.TabPages.Remove(SendTab);
+                // The results and send tabs are removed while there are no results, so they stay
+                // hidden until GetResultsToSend adds them back with rows; a resize keeps them then.
+                if (ResultsGrid.Rows.Count == 0)
+                {
+                    MainTab.TabPages.Remove(ResultsTab);
+                    MainTab.TabPages.Remove(SendTab);
+                }
 
                 AgentsGrid.Dock = DockStyle.Fill;
                 AgentsGrid.BringToFront();
@@ -429,11 +433,11 @@ namespace InsuranceSmS
                     // thread here but on the UI thread from NewRenew_Click.
                     bool Temp1 = await Task.Run(() => FillPoTypeGrid());
 
-                    // These handlers run on thread-pool threads here, yet they set combo box text
-                    // and swap TextChanged handlers, so they assume FillNotExistingCoverGrid,
-                    // FillExistingCoverGrid and FillCombos can run off the UI thread.
-                    await Task.Run(() => NotExistingCoverGridLabel_Click(null, null));
-                    await Task.Run(() => ExistingCoverGridLabel_Click(null, null));
+                    // These handlers set combo box text and swap TextChanged handlers, so they run
+                    // here on the UI thread; FillNotExistingCoverGrid, FillExistingCoverGrid and
+                    // FillCombos run their queries on worker threads themselves.
+                    NotExistingCoverGridLabel_Click(null, null);
+                    ExistingCoverGridLabel_Click(null, null);
 
                     // Cleared only after every grid has been filled; if any load above throws,
                     // this line is skipped and the flag stays true.

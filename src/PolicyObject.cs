@@ -313,11 +313,11 @@ namespace InsuranceSmS
                     AgentCodeOnly = row["AgentCodeOnly"].ToString(),
 
                     AgentsGrid = row["AgentsGrid"]?.ToString().Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList(),
-                    BranchGrid = row["BranchGrid"]?.ToString().Split(',').ToList(),
+                    BranchGrid = row["BranchGrid"]?.ToString().Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList(),
                     PolicyCategoryGrid = row["PolicyCategoryGrid"]?.ToString().Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList(),
                     InscoGrid = row["InscoGrid"]?.ToString().Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList(),
-                    ExistingCoverGrid = row["ExistingCoverGrid"]?.ToString().Split(',').ToList(),
-                    NotExistingCoverGrid = row["NotExistingCoverGrid"]?.ToString().Split(',').ToList(),
+                    ExistingCoverGrid = row["ExistingCoverGrid"]?.ToString().Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList(),
+                    NotExistingCoverGrid = row["NotExistingCoverGrid"]?.ToString().Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList(),
 
                     SmSBody = row["SmSBody"].ToString()
                 };

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using InsuranceSmS.Classes.ViberYuboto;
@@ -103,6 +105,11 @@ namespace InsuranceSmS.Tests
                 Assert.Equal("ΑΥΤΟΚΙΝΗΤΑ", Cell(results, "PolicyCode", 1001, "BranchName"));
                 Assert.Equal("INTERAMERICAN", Cell(results, "PolicyCode", 1001, "Insco"));
                 Assert.Equal("FBC00100", Cell(results, "PolicyCode", 1002, "FBC"));
+
+                // A resize keeps the results and send tabs while there are results.
+                Ui.Click(form, "PolicyForm_Resize");
+                var tabs = Ui.Get<TabControl>(form, "MainTab").TabPages;
+                Assert.True(tabs.Contains(Ui.Get<TabPage>(form, "ResultsTab")) && tabs.Contains(Ui.Get<TabPage>(form, "SendTab")));
                 Assert.Empty(Dialogs.Take());
             }
         }
@@ -121,6 +128,26 @@ namespace InsuranceSmS.Tests
                 Ui.Get<TextBox>(form, "AgentCodeException").Text = "";
                 Ui.Get<TextBox>(form, "AgentCodeOnly").Text = "2,";
                 Assert.Equal(new[] { 1002 }, Codes(Apply(form), "PolicyCode"));
+                Assert.Empty(Dialogs.Take());
+            }
+        }
+
+        [Fact]
+        public void PolicyFormFillsItsCoverGridsOnTheWindowThread()
+        {
+            using (Form1 main = Crm.Login())
+            using (var form = new PolicyForm())
+            {
+                // Windows Forms controls may only be touched from the thread that made them.
+                Thread window = Thread.CurrentThread;
+                var grids = new[] { Ui.Get<DataGridView>(form, "ExistingCoverGrid"), Ui.Get<DataGridView>(form, "NotExistingCoverGrid") };
+                var onWindowThread = new List<bool>();
+                foreach (DataGridView grid in grids)
+                    grid.DataSourceChanged += (sender, e) => onWindowThread.Add(Thread.CurrentThread == window);
+
+                form.Show();
+                Assert.True(Ui.WaitFor(() => onWindowThread.Count == 2 && grids.All(g => g.Columns["Description"]?.HeaderText == "Κάλυψη")));
+                Assert.Equal(new[] { true, true }, onWindowThread);
                 Assert.Empty(Dialogs.Take());
             }
         }
@@ -206,6 +233,49 @@ namespace InsuranceSmS.Tests
                         Assert.Equal("ΚΑΛΗ ΑΝΑΝΕΩΣΗ", Ui.Get<TextBox>(form, "SmSText").Text);
                         Assert.Empty(Dialogs.Take());
                     }
+                }
+                finally
+                {
+                    Globals.useSqlLite = sqlLite;
+                }
+            }
+        }
+
+        [Fact]
+        public void APolicyProfileKeepsTheBodyEditedOnItsTabAndComesBackWithoutTheBranchesAndCoversItHadNone()
+        {
+            string header = "PROFILE " + Guid.NewGuid().ToString("N").ToUpperInvariant();
+            using (Form1 main = Crm.Login())
+            {
+                bool sqlLite = Globals.useSqlLite;
+                Globals.useSqlLite = true;
+                Finish(PolicyObject.CreateSqlLitePolicyObjectTable());
+                try
+                {
+                    using (PolicyForm form = OpenPolicyForm(main))
+                    {
+                        Ui.Get<TextBox>(form, "SmSText").Text = "ΚΑΛΗ ΑΝΑΝΕΩΣΗ";
+                        Ui.Click(form, "NewProfile_Click");
+                        Ui.Get<TextBox>(form, "ProfileHeader").Text = header;
+                        var body = Ui.Get<TextBox>(form, "ProfileBody");
+                        body.Text = "ΚΑΛΗ ΑΝΑΝΕΩΣΗ ΑΠΟ ΤΟ ΓΡΑΦΕΙΟ";
+                        body.Modified = true;   // as typing in it leaves it
+                        Ui.Click(form, "SaveProfile_Click");
+                        Dialogs.WaitFor("Profile Saved");
+                    }
+                    DataRow saved = Ui.Finish(PolicyObject.GetListOfPolicyObjects()).Rows.Cast<DataRow>().Single(r => r["Header"].ToString() == header);
+                    Assert.Equal("ΚΑΛΗ ΑΝΑΝΕΩΣΗ ΑΠΟ ΤΟ ΓΡΑΦΕΙΟ", saved["SmSBody"]);
+
+                    var none = new PolicyObject
+                    {
+                        Header = header, SmSBody = "", AgentsGrid = new List<int>(), BranchGrid = new List<string>(), PolicyCategoryGrid = new List<int>(),
+                        InscoGrid = new List<int>(), ExistingCoverGrid = new List<string>(), NotExistingCoverGrid = new List<string>()
+                    };
+                    PolicyObject loaded = Ui.Finish(PolicyObject.GetPolicyObject(Ui.Finish(none.SavePolicyObjectAsync()).ToString()));
+                    Assert.Empty(loaded.BranchGrid);
+                    Assert.Empty(loaded.ExistingCoverGrid);
+                    Assert.Empty(loaded.NotExistingCoverGrid);
+                    Assert.Empty(Dialogs.Take());
                 }
                 finally
                 {
@@ -302,8 +372,8 @@ namespace InsuranceSmS.Tests
             }
         }
 
-        // The policy form fills its cover grids and branch combos off the window thread, after
-        // StillWorking is cleared; it is ready once the last of them is in.
+        // The policy form's cover grids and branch combos come in after StillWorking is cleared;
+        // it is ready once the last of them is in.
         private static PolicyForm OpenPolicyForm(Form1 main)
         {
             PolicyForm form = Crm.Open<PolicyForm>(main, "Policies");

@@ -295,6 +295,56 @@ namespace InsuranceSmS.Tests
             }
         }
 
+        [Fact]
+        public void APolicyTestSendWithAnEmptyUnitLimitShowsTheError()
+        {
+            using (Form1 form1 = Crm.LoginToSend("UseGlobalSmS"))
+            {
+                Ui.Get<TextBox>(form1, "UnitNotifyLimit").Text = "";
+                var policies = Crm.Open<PolicyForm>(form1, "Policies");
+                Assert.True(Ui.WaitFor(() => !Ui.Get<bool>(policies, "StillWorking")));
+                var grid = Ui.Get<DataGridView>(policies, "ResultsGrid");
+                Ui.Click(policies, "Apply_Click");
+                Assert.True(Ui.WaitFor(() => grid.Rows.Count > 0));
+                Ui.Get<TextBox>(policies, "TestMobile").Text = "6912345678";
+                Ui.Get<TextBox>(policies, "SmSText").Text = "Policy test " + Token();
+
+                Ui.Click(policies, "TestButton_Click");
+
+                Dialogs.WaitFor("TestButton_Click");
+                Assert.Equal("", Ui.Get<Label>(policies, "TestStatus").Text);
+            }
+        }
+
+        [Fact]
+        public void ClosingThePolicyFormWhileItSendsStopsTheSending()
+        {
+            string text = "CLOSE" + Token();
+            using (Form1 form1 = Crm.LoginToSend("UseOpenVox"))
+            {
+                Ui.Get<TextBox>(form1, "SmSDelay").Text = "1";
+                var policies = Crm.Open<PolicyForm>(form1, "Policies");
+                Assert.True(Ui.WaitFor(() => !Ui.Get<bool>(policies, "StillWorking")));
+                var grid = Ui.Get<DataGridView>(policies, "ResultsGrid");
+                Ui.Click(policies, "Apply_Click");
+                Assert.True(Ui.WaitFor(() => grid.Rows.Count > 0));
+                Ui.Get<TextBox>(policies, "SmSText").Text = text;
+                var worker = Ui.Get<System.ComponentModel.BackgroundWorker>(policies, "SendBackGroundWorker");
+                Func<int> sent = () => ServiceRequests().Count(l => l.Contains("/sendsms?") && l.Contains("message=" + text));
+
+                Ui.Click(policies, "SmSSendButton_Click");
+                Assert.True(Ui.WaitFor(() => sent() == 1));
+                policies.Close();   // its prompt is answered OK
+                List<string> shown = Dialogs.WaitFor("Αποστολή Ακυρώθηκε");
+
+                // The four policies are due a message each, a second apart: only the first went out.
+                Assert.DoesNotContain(Done, shown);
+                Assert.True(Ui.WaitFor(() => !worker.IsBusy));
+                Ui.WaitFor(() => false, 2);
+                Assert.Equal(1, sent());
+            }
+        }
+
         // ---- helpers ----
 
         static string Token() => Guid.NewGuid().ToString("N").Substring(0, 10).ToUpperInvariant();
