@@ -66,7 +66,7 @@ namespace InsuranceSmS
                     MessageBox.Show("Connection to DB is Null");
                     return null;
                 }
-                using (DBO connection = CreateConnection(key))
+                using (DBO connection = sqliteConnection)
                 {
                     if (connection != null)
                     {
@@ -100,7 +100,7 @@ namespace InsuranceSmS
                 {
                     MessageBox.Show("Connection to DB is Null");
                 }
-                using (DBO connection = CreateConnection(key))
+                using (DBO connection = sqliteConnection)
                 {
                     if (connection != null)
                         connection.Fetch_dt(SqlString);
