@@ -51,5 +51,15 @@ namespace InsuranceSmS.Tests
             Assert.NotNull(child);
             return child;
         }
+
+        /// <summary>Opens the policy form once its lists are in and shows what its default filter finds.</summary>
+        public static PolicyForm OpenPolicyResults(Form1 form1)
+        {
+            PolicyForm policies = Open<PolicyForm>(form1, "Policies");
+            Assert.True(Ui.WaitFor(() => !Ui.Get<bool>(policies, "StillWorking")));
+            Ui.Click(policies, "Apply_Click");
+            Assert.True(Ui.WaitFor(() => Ui.Get<DataGridView>(policies, "ResultsGrid").Rows.Count > 0));
+            return policies;
+        }
     }
 }

@@ -142,11 +142,8 @@ namespace InsuranceSmS.Tests
             using (Form1 form1 = Crm.LoginToSend("UseViber"))
             {
                 Ui.Call(form1, "CreateViberLogTable");
-                var policies = Crm.Open<PolicyForm>(form1, "Policies");
-                Assert.True(Ui.WaitFor(() => !Ui.Get<bool>(policies, "StillWorking")));
+                var policies = Crm.OpenPolicyResults(form1);
                 var grid = Ui.Get<DataGridView>(policies, "ResultsGrid");
-                Ui.Click(policies, "Apply_Click");
-                Assert.True(Ui.WaitFor(() => grid.Rows.Count > 0));
                 // Only policy 1001 (customer 101, mobile 6944123456) is sent.
                 foreach (DataGridViewRow row in grid.Rows)
                     row.Cells["Chk"].Value = row.Cells["PolicyCode"].Value.ToString() == "1001";
@@ -237,11 +234,8 @@ namespace InsuranceSmS.Tests
                 form1.UpdateSetting("FbcPolicySmSDateMark", "SmsDate");
                 try
                 {
-                    var policies = Crm.Open<PolicyForm>(form1, "Policies");
-                    Assert.True(Ui.WaitFor(() => !Ui.Get<bool>(policies, "StillWorking")));
+                    var policies = Crm.OpenPolicyResults(form1);
                     var grid = Ui.Get<DataGridView>(policies, "ResultsGrid");
-                    Ui.Click(policies, "Apply_Click");
-                    Assert.True(Ui.WaitFor(() => grid.Rows.Count > 0));
                     // 1001 is a car policy (FBC00100); 1007 is of branch 003, which has no FBC table.
                     foreach (DataGridViewRow row in grid.Rows)
                         row.Cells["Chk"].Value = new[] { "1001", "1007" }.Contains(row.Cells["PolicyCode"].Value.ToString());
@@ -330,11 +324,7 @@ namespace InsuranceSmS.Tests
             using (ContactMarking(form1))
             {
                 Ui.Get<TextBox>(form1, "SmsPassword").Text = "wrong";
-                var policies = Crm.Open<PolicyForm>(form1, "Policies");
-                Assert.True(Ui.WaitFor(() => !Ui.Get<bool>(policies, "StillWorking")));
-                var grid = Ui.Get<DataGridView>(policies, "ResultsGrid");
-                Ui.Click(policies, "Apply_Click");
-                Assert.True(Ui.WaitFor(() => grid.Rows.Count > 0));
+                var policies = Crm.OpenPolicyResults(form1);
                 Ui.Get<TextBox>(policies, "SmSText").Text = text;
 
                 Ui.Click(policies, "SmSSendButton_Click");
@@ -354,11 +344,7 @@ namespace InsuranceSmS.Tests
             using (Form1 form1 = Crm.LoginToSend("UseGlobalSmS"))
             {
                 Ui.Get<TextBox>(form1, "UnitNotifyLimit").Text = "";
-                var policies = Crm.Open<PolicyForm>(form1, "Policies");
-                Assert.True(Ui.WaitFor(() => !Ui.Get<bool>(policies, "StillWorking")));
-                var grid = Ui.Get<DataGridView>(policies, "ResultsGrid");
-                Ui.Click(policies, "Apply_Click");
-                Assert.True(Ui.WaitFor(() => grid.Rows.Count > 0));
+                var policies = Crm.OpenPolicyResults(form1);
                 Ui.Get<TextBox>(policies, "TestMobile").Text = "6912345678";
                 Ui.Get<TextBox>(policies, "SmSText").Text = "Policy test " + Token();
 
@@ -376,11 +362,7 @@ namespace InsuranceSmS.Tests
             using (Form1 form1 = Crm.LoginToSend("UseOpenVox"))
             {
                 Ui.Get<TextBox>(form1, "SmSDelay").Text = "1";
-                var policies = Crm.Open<PolicyForm>(form1, "Policies");
-                Assert.True(Ui.WaitFor(() => !Ui.Get<bool>(policies, "StillWorking")));
-                var grid = Ui.Get<DataGridView>(policies, "ResultsGrid");
-                Ui.Click(policies, "Apply_Click");
-                Assert.True(Ui.WaitFor(() => grid.Rows.Count > 0));
+                var policies = Crm.OpenPolicyResults(form1);
                 Ui.Get<TextBox>(policies, "SmSText").Text = text;
                 var worker = Ui.Get<System.ComponentModel.BackgroundWorker>(policies, "SendBackGroundWorker");
                 Func<int> sent = () => ServiceRequests().Count(l => l.Contains("/sendsms?") && l.Contains("message=" + text));
