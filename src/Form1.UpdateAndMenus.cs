@@ -17,11 +17,11 @@ namespace InsuranceSmS
             try
             {
                 Cursor.Current = Cursors.AppStarting;
-                string updatepath = appPath  + "\\"+ appName;
+                string localPath = appPath  + "\\"+ appName;
                 string UpdateAddress = ConfigurationManager.AppSettings["UpdateAddress"];
-                string ActionIs = "";
+                string tempDir = "";
 
-                DateTime localModifiedTime = File.GetLastWriteTime(updatepath);
+                DateTime localModifiedTime = File.GetLastWriteTime(localPath);
 
 
                 CreateTempDirForRemotes();
@@ -33,13 +33,13 @@ namespace InsuranceSmS
                 {
                     client.DownloadFile(uri, appPath + "Temp\\" + appName);
                 }
-                ActionIs = appPath  + "Temp";
+                tempDir = appPath  + "Temp";
                 var request = (HttpWebRequest)WebRequest.Create(uri);
                 HttpWebResponse resp = (HttpWebResponse)request.GetResponse();
                 
-                DateTime  remoteModifieTime = resp.LastModified;
+                DateTime  remoteModifiedTime = resp.LastModified;
                 resp.Close();
-                if (remoteModifieTime  > localModifiedTime)
+                if (remoteModifiedTime  > localModifiedTime)
                 {
                     UpdateLoginButton.Text = "Update";
                     UpdateLoginButton.BackColor = System.Drawing.Color.Green;
@@ -57,7 +57,7 @@ namespace InsuranceSmS
                         {
                             string dt = DateTime.Now.ToString("ddMMyyyyTHHmm");
                             DirectoryCopy(appPath, appPath + "\\PreviousApp"+ dt, false);
-                            UpdateProcedure(ActionIs);
+                            UpdateProcedure(tempDir);
                             Application.Restart();
                             break;
                         }
@@ -128,13 +128,13 @@ namespace InsuranceSmS
 
                 string[] exefiles = Directory.GetFiles(sourceDir, "*.exe");
                 string[] dllfiles = Directory.GetFiles(sourceDir, "*.dll");
-                string[] jsonfiles = Directory.GetFiles(sourceDir, "*.pdf");
+                string[] pdffiles = Directory.GetFiles(sourceDir, "*.pdf");
                 foreach (string s in exefiles)
                 {
                     string fileName = s.Substring(sourceDir.Length + 1);
                     File.Copy(Path.Combine(sourceDir, fileName), Path.Combine(currDir, fileName), true);
                 }
-                foreach (string s in jsonfiles)
+                foreach (string s in pdffiles)
                 {
                     string fileName = s.Substring(sourceDir.Length + 1);
                     File.Copy(Path.Combine(sourceDir, fileName), Path.Combine(currDir, fileName), true);
@@ -473,7 +473,7 @@ namespace InsuranceSmS
                  
                 case "Norvera":
                     {
-                        Process.Start("http://www.softhouse.example/"); ;
+                        Process.Start("http://www.softhouse.example/");
                         break;
                     }
 
@@ -563,7 +563,7 @@ namespace InsuranceSmS
                     {
                         Globals.ZoomQuickForm(this);
                     }
-                    return; ;
+                    return;
                 }
 
              }
@@ -601,7 +601,7 @@ namespace InsuranceSmS
         }
         private void RegisterViber_Click(object sender, System.EventArgs e)
         {
-            Process.Start("https://octapush.yuboto.com/en-US/Login?ReturnURL=%2F"); ;
+            Process.Start("https://octapush.yuboto.com/en-US/Login?ReturnURL=%2F");
         }
         private void CheckOpenVox_Click(object sender, System.EventArgs e)
         {
@@ -628,7 +628,7 @@ namespace InsuranceSmS
             try
             {
                 ComboBox cb = (ComboBox)sender;
-                string sqL = "select fieldname from SdTables where ControlType<>1 and " + "tablename =" + "'";
+                string sql = "select fieldname from SdTables where ControlType<>1 and " + "tablename =" + "'";
                 switch (cb.Name)
                 {
                     
@@ -636,7 +636,7 @@ namespace InsuranceSmS
                 case "ValueFbc":
                 case "CcFbc":
                     {
-                        sqL = sqL + this.IwCarFbc.Text.Replace("'", "''") + "'";
+                        sql = sql + this.IwCarFbc.Text.Replace("'", "''") + "'";
                         cb.Items.Clear();
                         break;
                     }
@@ -644,28 +644,28 @@ namespace InsuranceSmS
                 case "FbcCarCustom2":
                 case "FbcCarCustom1":
                     {
-                        sqL = "select fieldname from SdTables where " + "tablename =" + "'";
-                        sqL = sqL + this.IwCarFbc.Text.Replace("'", "''") + "'";
+                        sql = "select fieldname from SdTables where " + "tablename =" + "'";
+                        sql = sql + this.IwCarFbc.Text.Replace("'", "''") + "'";
                         cb.Items.Clear();
                         break;
                     }
                 case "Prosfonisi":
                     {
                         cb.Items.Clear();
-                        sqL = sqL + "fcusinfo" + "'";
+                        sql = sql + "fcusinfo" + "'";
                         break;
                     }
                 case "FbcPolicySmSDateMark":
                     {
-                        sqL = "select fieldname from SdTables where ControlType=1 and " + "tablename =" + "'";
-                        sqL = sqL + this.IwCarFbc.Text.Replace("'", "''") + "'";
+                        sql = "select fieldname from SdTables where ControlType=1 and " + "tablename =" + "'";
+                        sql = sql + this.IwCarFbc.Text.Replace("'", "''") + "'";
                         cb.Items.Clear();
                         break;
                     }
                 }
                 if (cb.Items.Count == 0)
                 {
-                    foreach (DataRow dr in Globals.SqlToTable(sqL).Rows)
+                    foreach (DataRow dr in Globals.SqlToTable(sql).Rows)
                     {
                         cb.Items.Add(dr["fieldname"].ToString());
                     }
@@ -681,7 +681,6 @@ namespace InsuranceSmS
         {
             try
             {
-                Button cb = (Button)sender;
                 SmSUnits.Text = Globals.RestSmsUnitsGlobal();
             }
             catch (Exception ex)
