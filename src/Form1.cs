@@ -380,7 +380,7 @@ namespace InsuranceSmS
 
 				// Spaces are stripped before ClearValueFromChars runs, so the stored label is a
 				// single token.
-				string customLabel1 = this.FbcCarCustom1Label.Text.Trim().Replace(" ", "").Replace(" ", ""); ;
+				string customLabel1 = this.FbcCarCustom1Label.Text.Trim().Replace(" ", "").Replace(" ", "");
 				 string customLabel2 = this.FbcCarCustom2Label.Text.Trim().Replace(" ", "").Replace(" ", "");
 				UpdateSetting("FbcCarCustom1Label",Globals.ClearValueFromChars(customLabel1,true));
 				UpdateSetting("FbcCarCustom2Label",Globals.ClearValueFromChars(customLabel2, true));
@@ -406,9 +406,9 @@ namespace InsuranceSmS
 				UpdateSetting("CrmDataBaseName", CrmDataBaseName.Text.Trim());
 				UpdateSetting("UseCrmLiteDb", UseCrmLiteDb.Checked.ToString());
 			}
-			catch (Exception unusedException)
+			catch (Exception ex)
 			{
-				MessageBox.Show(unusedException.Message + " SaveParams");
+				MessageBox.Show(ex.Message + " SaveParams");
 			}
 		}
 
@@ -421,15 +421,12 @@ namespace InsuranceSmS
 				string vsql = "select FileName from dbo.Fbranch where BranchCode='" + this.IwCarBranch.Text.Replace("'", "''") + "'";
 				// FirstOrDefault gives null when no branch matches. The TextBox then shows an
 				// empty string, and that empty string is what turns the box red below.
-				this.IwCarFbc.Text = Globals.SqlToTable(vsql).AsEnumerable().Select<DataRow, string>(delegate (DataRow dr)
-				{
-					return dr["FileName"].ToString();
-				}).FirstOrDefault<string>();
+				this.IwCarFbc.Text = Globals.SqlToTable(vsql).AsEnumerable().Select(dr => dr["FileName"].ToString()).FirstOrDefault();
 				this.IwCarFbc.BackColor = ((this.IwCarFbc.Text == "") ? Color.Red : Color.GreenYellow);
 			}
-			catch (Exception unusedException)
+			catch (Exception ex)
 			{
-				MessageBox.Show(unusedException.Message + " VerifyCarFbc");
+				MessageBox.Show(ex.Message + " VerifyCarFbc");
 			}
 		}
 		private void IwFireBranch_DropDown(object sender, EventArgs e)
@@ -460,14 +457,14 @@ namespace InsuranceSmS
 			{
 				// The parts are read by position: 0 is Description and 2 is FileName. An item with
 				// fewer than three parts throws here, and the message box reports it.
-				string[] brnc= IwFireBranch.Text.Split(',');
+				string[] branchParts= IwFireBranch.Text.Split(',');
 				// The text change is deferred with BeginInvoke. It runs after the combo finishes
 				// committing the selected item, so the combo ends up showing only the description.
 				BeginInvoke(new Action(() =>
 				{
-					IwFireBranch.Text = brnc[0];
+					IwFireBranch.Text = branchParts[0];
 				}));
-				IwFireFbc.Text = brnc[2];
+				IwFireFbc.Text = branchParts[2];
 				this.IwFireBranch.Refresh();
 			}
 			catch (Exception ex)
@@ -662,7 +659,7 @@ namespace InsuranceSmS
 		{
 			try
 			{
-				bool exists = Globals.SqlToTable( @"IF EXISTS(SELECT * FROM sysobjects WHERE name = 'FIMessages' AND xtype = 'U')
+				return Globals.SqlToTable( @"IF EXISTS(SELECT * FROM sysobjects WHERE name = 'FIMessages' AND xtype = 'U')
 							BEGIN
 								SELECT CAST(1 AS BIT) AS TableExists; 
 							END
@@ -670,7 +667,6 @@ namespace InsuranceSmS
 							BEGIN
 								SELECT CAST(0 AS BIT) AS TableExists; 
 							END").AsEnumerable().Select(dr => Convert.ToBoolean(dr["TableExists"])).FirstOrDefault();
-				return exists;
 			}
 			catch (Exception ex) { MessageBox.Show(ex.Message + " IsViberLogCreated"); return false; }
 		}
@@ -769,32 +765,32 @@ namespace InsuranceSmS
 
 				// Whole days are covered, midnight through 23:59:59. The yyyyMMdd form is read by
 				// SQL Server the same way under any language setting.
-				string str = " FIMessages.RegDate between '" + this.FromDate.Value.ToString("yyyyMMdd 00:00") + "' and '" + this.ToDate.Value.ToString("yyyyMMdd 23:59:59") + "' ";
-				string str2 = "";
+				string dateFilter = " FIMessages.RegDate between '" + this.FromDate.Value.ToString("yyyyMMdd 00:00") + "' and '" + this.ToDate.Value.ToString("yyyyMMdd 23:59:59") + "' ";
+				string typeFilter = "";
 				// Only the first checked option applies, in the order customer, policy, agent.
 				// With none checked, no IdentityType filter is added.
 				if (this.CustomerViber.Checked)
 				{
-					str2 = " and FIMessages.IdentityType = 0 ";
+					typeFilter = " and FIMessages.IdentityType = 0 ";
 				}
 				else
 				{
 					if (this.PolicyViber.Checked)
 					{
-						str2 = " and FIMessages.IdentityType = 4 ";
+						typeFilter = " and FIMessages.IdentityType = 4 ";
 					}
 					else
 					{
 						if (this.AgentsViber.Checked)
 						{
-							str2 = " and FIMessages.IdentityType = 1 ";
+							typeFilter = " and FIMessages.IdentityType = 1 ";
 
 						}
 					}
 				}
 				// An empty phone box adds no filter; otherwise the number must match exactly.
-				string str3 = (string.IsNullOrEmpty(this.ViberPhone.Text) ? "" : (" and FIMessages.ToFromNumber='" + this.ViberPhone.Text.Replace("'", "''") + "'"));
-				return str + str2 + str3;
+				string phoneFilter = (string.IsNullOrEmpty(this.ViberPhone.Text) ? "" : (" and FIMessages.ToFromNumber='" + this.ViberPhone.Text.Replace("'", "''") + "'"));
+				return dateFilter + typeFilter + phoneFilter;
 			}
 			catch (Exception ex) { MessageBox.Show(ex.Message + " ViberLogFilter"); return "errror"; }
 		}
