@@ -181,13 +181,13 @@ namespace InsuranceSmS
                     // "PolText3Label" for radio button Text3 in policy mode. A key missing from
                     // AppSettings yields null, which leaves the button caption empty.
                     string label = module + "Text" + x.ToString() + "Label";
-                    string Textxx = "Text" + x.ToString();
+                    string buttonName = "Text" + x.ToString();
                     foreach (object item in TitlePanel.Controls)
                     {
                         if (item is RadioButton)
                         {
                             RadioButton rb = (RadioButton)item;
-                            if (rb.Name == Textxx)
+                            if (rb.Name == buttonName)
                             {
                                 rb.Text = System.Configuration.ConfigurationManager.AppSettings[label];
                                 break;
@@ -216,10 +216,10 @@ namespace InsuranceSmS
                 // reads, so a button's caption and the Subject box show the same stored title. If
                 // no title button is checked, checkedButton is null, and the resulting exception
                 // is reported by the catch below.
-                string body = module + checkedButton.Name.ToString();
+                string body = module + checkedButton.Name;
 
                 SmSText.Text = System.Configuration.ConfigurationManager.AppSettings[body];
-                string title = module + checkedButton.Name.ToString() + "Label";
+                string title = module + checkedButton.Name + "Label";
                 Subject.Text = System.Configuration.ConfigurationManager.AppSettings[title];
 
 
@@ -243,7 +243,7 @@ namespace InsuranceSmS
                 // reloads when the same module and title button are selected again.
                 UpdateSetting(module +
                                    checkedButton.Name, smsText);
-                UpdateSetting(module + checkedButton.Name.ToString() + "Label", Subject.Text.Trim());
+                UpdateSetting(module + checkedButton.Name + "Label", Subject.Text.Trim());
             }
             catch (Exception ex)
             {
