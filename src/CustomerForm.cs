@@ -1,6 +1,3 @@
-#pragma warning disable CS0436 // Type conflicts with imported type
-#pragma warning disable CA1416 // macOS visible builds — Windows-only APIs unavailable on mac
-#pragma warning disable CS8600, CS8601, CS8602, CS8603, CS8604, CS8618, CS8619, CS8622, CS8625, CS8765, CS8766, CS8767, CS0168, CS0219
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -1658,6 +1655,3 @@ namespace InsuranceSmS
 		}
 	}
 }
-#pragma warning restore CS8600, CS8601, CS8602, CS8603, CS8604, CS8618, CS8619, CS8622, CS8625, CS8765, CS8766, CS8767, CS0168, CS0219
-#pragma warning restore CA1416
-#pragma warning restore CS0436
