@@ -1064,7 +1064,7 @@ namespace InsuranceSmS
 			this.UnSelectAllInscos.TabIndex = 43;
 			this.UnSelectAllInscos.Text = "-";
 			this.UnSelectAllInscos.UseVisualStyleBackColor = true;
-			this.UnSelectAllInscos.Click += new global::System.EventHandler(this.SelectAllAgents_Click);
+			this.UnSelectAllInscos.Click += new global::System.EventHandler(this.SelectAllInscos_Click);
 			// 
 			// SelectAllInscos
 			// 
@@ -1074,7 +1074,7 @@ namespace InsuranceSmS
 			this.SelectAllInscos.TabIndex = 42;
 			this.SelectAllInscos.Text = "+";
 			this.SelectAllInscos.UseVisualStyleBackColor = true;
-			this.SelectAllInscos.Click += new global::System.EventHandler(this.SelectAllAgents_Click);
+			this.SelectAllInscos.Click += new global::System.EventHandler(this.SelectAllInscos_Click);
 			// 
 			// ReclaimsInscoGrid
 			// 

@@ -1347,7 +1347,7 @@ namespace InsuranceSmS
 		/// Handles only SelectAllInscos and UnSelectAllInscos and acts on ReclaimsInscoGrid. The
 		/// buttons are told apart by Name.
 		/// </summary>
-		private void SelectAllAgents_Click(object sender, EventArgs e)
+		private void SelectAllInscos_Click(object sender, EventArgs e)
 		{
 			try
 			{

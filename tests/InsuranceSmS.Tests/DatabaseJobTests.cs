@@ -71,7 +71,7 @@ namespace InsuranceSmS.Tests
                 mainTab.SelectedTab = mainTab.TabPages["ReclaimsTab"];
                 var inscos = Ui.Get<DataGridView>(form, "ReclaimsInscoGrid");
                 Assert.True(Ui.WaitFor(() => inscos.Rows.Count > 0));
-                Ui.Call(form, "SelectAllAgents_Click", Ui.Get<Button>(form, "SelectAllInscos"), EventArgs.Empty);
+                Ui.Call(form, "SelectAllInscos_Click", Ui.Get<Button>(form, "SelectAllInscos"), EventArgs.Empty);
                 Ui.Get<ComboBox>(form, "ReclaimsBranchDescription").Text = "ΑΥΤΟΚΙΝΗΤΑ,001";
                 Ui.Click(form, "ReclaimsResultsButton_Click");
 
