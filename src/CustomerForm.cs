@@ -624,9 +624,9 @@ namespace InsuranceSmS
 				ResultsGrid.ReadOnly = false;
 				// All columns are hidden first, so only those named below, plus the reclaims
 				// columns when present, are shown.
-				foreach (var colum in ResultsGrid.Columns)
+				foreach (DataGridViewColumn column in ResultsGrid.Columns)
 				{
-					((DataGridViewColumn)colum).Visible = false;
+					column.Visible = false;
 				}
 
 				// Enable selected Columns
@@ -738,7 +738,7 @@ namespace InsuranceSmS
 				dataGridView.CurrentCell = null;
 				foreach (DataGridViewRow row in dataGridView.Rows)
 				{
-					row.Cells["Chk"].Value = CheckAll == true ? true : false;
+					row.Cells["Chk"].Value = CheckAll;
 				}
 			}
 			catch (Exception errmsg)
@@ -783,7 +783,7 @@ namespace InsuranceSmS
 			var IwSmSAction = ConfigurationManager.AppSettings["IwSmSAction"];
 			if (IwReason.Text == "" & IwUpdateAllow & IwSmSAction != "0")
 			{
-				MessageBox.Show("Δεν Επιλέξατε Αιτία Αποστολής SMS για την Ενημέρωση του Iw. Αν Συνεχίσετε δεν θα γίνει ενημέρωση"); ;
+				MessageBox.Show("Δεν Επιλέξατε Αιτία Αποστολής SMS για την Ενημέρωση του Iw. Αν Συνεχίσετε δεν θα γίνει ενημέρωση");
 			}
 			if (!Globals.Form1.UseGlobalSmS.Checked & !Globals.IsOpenVoxDeviceReachable())
 			{
@@ -926,12 +926,12 @@ namespace InsuranceSmS
 					// Captions come from CustText1Label to CustText10Label. Text1 to Text10 must
 					// stay in TitlePanel.
 					string Key = SmsCode + "Text" + i.ToString() + "Label";
-					string Adbname = "Text" + i.ToString();
+					string RadioName = "Text" + i.ToString();
 					foreach (Control cntrl in TitlePanel.Controls)
 					{
 						if (cntrl is RadioButton rbtn)
 						{
-							if (rbtn.Name == Adbname)
+							if (rbtn.Name == RadioName)
 							{
 								rbtn.Text = ConfigurationManager.AppSettings[Key];
 								break;
@@ -955,9 +955,9 @@ namespace InsuranceSmS
 				string SmsCode = "Cust";
 				// The body comes from CustTextN, and the header from CustTextNLabel, the same key
 				// that sets the radio caption.
-				string Key = SmsCode + Option.Name.ToString();
+				string Key = SmsCode + Option.Name;
 				SmSText.Text = ConfigurationManager.AppSettings[Key];
-				string HeaderKey = SmsCode + Option.Name.ToString() + "Label";
+				string HeaderKey = SmsCode + Option.Name + "Label";
 				SmSEmailHeader.Text = ConfigurationManager.AppSettings[HeaderKey];
 			}
 			catch (Exception errmsg)
@@ -1036,8 +1036,6 @@ namespace InsuranceSmS
 					sendhour = LaterSendTime.Value.ToString("HH");
 					sendminute = LaterSendTime.Value.ToString("mm");
 				}
-				string smsheadertext = "";
-				SmSEmailHeader.Invoke(new MethodInvoker(delegate { smsheadertext = SmSEmailHeader.Text.ToUpper().Trim(); }));
 				string smsHeaderText = "SmS";
 				string messageInterval = "";
 				Globals.Form1.SmSDelay.Invoke(new MethodInvoker(delegate { messageInterval = Globals.Form1.SmSDelay.Text.Trim(); }));
@@ -1126,7 +1124,7 @@ namespace InsuranceSmS
 						}
 						else if (sendViaViber)
 						{
-							SmSResult = await Globals.SendYubotoViber(new Classes.ViberYuboto.Recipient
+							SmSResult = await Globals.SendYubotoViber(new Recipient
 							{
 								PhoneNumber = MobileToSend,
 								FinalText = smSText,
@@ -1289,7 +1287,7 @@ namespace InsuranceSmS
 				iwReasonStringValue = string.IsNullOrEmpty(iwReasonStringValue) ? "null" : SqlNumber(iwReasonStringValue);
 
 				// Time
-				var DataStatus = DateTime.Now.ToString("yyyyMMdd");
+				var ActionDate = DateTime.Now.ToString("yyyyMMdd");
 
 				// Get Autokey
 				string Key = GetAutoKey("CusMa");
@@ -1304,13 +1302,13 @@ namespace InsuranceSmS
 				// placeholder.
 				Sqlcmd = Sqlcmd.Replace("cstmrcde", Customer)
 					.Replace("cde", Key)
-					.Replace("actdat", DataStatus)
+					.Replace("actdat", ActionDate)
 					.Replace("actpe", IwSmSAction)
 					.Replace("rson", iwReasonStringValue);
 
 				// Notes are cut to their first 198 characters. A 250-character message keeps 198.
-				string Text = Notes.Length < 198 ? Notes : Notes.Substring(0, 198);
-				Globals.SqlSimple(Sqlcmd.Replace("nts", Globals.ClearValueFromChars(Text, false))
+				string NoteToWrite = Notes.Length < 198 ? Notes : Notes.Substring(0, 198);
+				Globals.SqlSimple(Sqlcmd.Replace("nts", Globals.ClearValueFromChars(NoteToWrite, false))
 				.Replace("usrnme", UpdatedBy)
 				.Replace("stats", "Send"));
 				return Key;
@@ -1547,8 +1545,8 @@ namespace InsuranceSmS
 				var NewBranch = "";
 				if (ReclaimsBranchDescription.Text != "")
 				{
-					var aa = ReclaimsBranchDescription.Text.Split(',');
-					NewBranch = " and [CrmLiteDb].dbo.FReclaims.Branch='" + SqlText(aa[aa.Length - 1]) + "' ";
+					var BranchParts = ReclaimsBranchDescription.Text.Split(',');
+					NewBranch = " and [CrmLiteDb].dbo.FReclaims.Branch='" + SqlText(BranchParts[BranchParts.Length - 1]) + "' ";
 				}
 
 				return ReclaimsExpireDates
@@ -1607,12 +1605,12 @@ namespace InsuranceSmS
 				// The reclaims filter was concatenated into FinalSql before this line, so its
 				// [CrmLiteDb] prefixes are rewritten here too. A fragment appended after this
 				// point would need its own replacement.
-				string DynamicDbName = FinalSql.Replace("CrmLiteDb", dbName);
+				string SqlWithDbName = FinalSql.Replace("CrmLiteDb", dbName);
 				string SqlSentTableName = Globals.useCrmLiteDb ? "FReclaims" : "FReclaimsIns";
 				// Replace is ordinal and case-sensitive. Only the exact spelling FReclaims becomes
 				// FReclaimsIns, and every occurrence is rewritten, including the select-list
 				// prefixes, the join condition and the fragments from CreateReclaimsSqlFilter.
-				string DynamicFreclaimsTableName = DynamicDbName.Replace("FReclaims", SqlSentTableName);
+				string SqlWithTableName = SqlWithDbName.Replace("FReclaims", SqlSentTableName);
 
 				// Prosfonisi
 				string prosfonisi = "";
@@ -1623,7 +1621,7 @@ namespace InsuranceSmS
 					// GetResultsToSend the comma comes first instead.
 					prosfonisi = "(select fcusinfo." + SqlColumn(Globals.Form1.Prosfonisi.Text) + " from dbo.fcusinfo where fcustomr.code=fcusinfo.code) as Prosfonisi, ";
 				}
-				DataTable dt = Globals.SqlToTable(DynamicFreclaimsTableName.Replace("PROSFONISI", prosfonisi));
+				DataTable dt = Globals.SqlToTable(SqlWithTableName.Replace("PROSFONISI", prosfonisi));
 				if (dt.Rows.Count > 0)
 				{
 					ResultsGrid.DataSource = dt;
