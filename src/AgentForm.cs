@@ -63,10 +63,10 @@ namespace InsuranceSmS
         {
             get
             {
-                var sendParam = base.CreateParams;
+                var cp = base.CreateParams;
                 // OR-ed in so the base styles are kept.
-                sendParam.ExStyle |= 0x02000000;  // WS_EX_COMPOSITED
-                return sendParam;
+                cp.ExStyle |= 0x02000000;  // WS_EX_COMPOSITED
+                return cp;
             }
         }
         /// <summary>
@@ -211,8 +211,7 @@ namespace InsuranceSmS
         /// </summary>
         private void AgentCodeException_KeyPress(object sender, KeyPressEventArgs e)
         {
-            char[] chArray = { ',' };
-            if (((e.KeyChar < '0') || (e.KeyChar > '9')) && (((e.KeyChar != '\b') && (e.KeyChar != chArray[0])) && (e.KeyChar != '\b')))
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != '\b' && e.KeyChar != ',')
             {
                 e.Handled = true;
             }
@@ -421,19 +420,19 @@ namespace InsuranceSmS
                 ResultsGrid.Columns["Mobile"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
                 ResultsGrid.Columns["Mobile"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
                 ResultsGrid.Columns["Mobile"].AutoSizeMode = DataGridViewAutoSizeColumnMode.ColumnHeader;
-                int i = 0;
+                int notOk = 0;
                 for (int r = 0; r < ResultsGrid.Rows.Count; r++)
                 {
                     if (!Globals.IsMobileOk(ResultsGrid.Rows[r].Cells["Mobile"].Value.ToString()))
                     {
                         ResultsGrid.Rows[r].Cells["Chk"].Value = false;
                         ResultsGrid.Rows[r].DefaultCellStyle.BackColor = Color.LightSalmon;
-                        i++;
+                        notOk++;
                     }
                 }
 
                 // With 50 rows and 4 invalid mobiles, this reads "Σύνολο: 50 Προς Αποστολή : 46".
-                SendLabel.Text = "Σύνολο: " + ResultsGrid.Rows.Count + " Προς Αποστολή : " + (ResultsGrid.Rows.Count - i);
+                SendLabel.Text = "Σύνολο: " + ResultsGrid.Rows.Count + " Προς Αποστολή : " + (ResultsGrid.Rows.Count - notOk);
                 ResultsGrid.ClearSelection();
             }
             catch (Exception ex)
@@ -503,10 +502,10 @@ namespace InsuranceSmS
             ResultsGrid.RefreshEdit();
             // This dd/MM/yyyy text is for the dialog only. The send itself formats the date as
             // yyyy-MM-dd.
-            string dt = LaterSendDate.Value.ToString("dd/MM/yyyy");
+            string sendDate = LaterSendDate.Value.ToString("dd/MM/yyyy");
             string hour = LaterSendTime.Value.ToString("HH");
             string min = LaterSendTime.Value.ToString("mm");
-            string timeSend = SendLater.Checked ? " την " + dt + " " + hour + ":" + min + ". " : " Αμεσα.";
+            string timeSend = SendLater.Checked ? " την " + sendDate + " " + hour + ":" + min + ". " : " Αμεσα.";
 
             var dlgResult = MessageBox.Show(" Ετοιμάζεστε να στείλετε " + iTotals + " Μηνύματα " + timeSend, "Προσοχή. Είστε σίγουροι?", MessageBoxButtons.OKCancel);
             if (dlgResult != DialogResult.OK)
@@ -584,14 +583,14 @@ namespace InsuranceSmS
                 for (int i = 1; i < 11; i++)
                 {
                     string appSetting = prefix + "Text" + i + "Label";
-                    string label = "Text" + i;
+                    string radioName = "Text" + i;
                     foreach (var c in TitlePanel.Controls)
                     {
                         if (c is RadioButton)
                         {
                             RadioButton t = (RadioButton)c;
 
-                            if (t.Name == label)
+                            if (t.Name == radioName)
                             {
                                 t.Text = ConfigurationManager.AppSettings[appSetting];
                                 break;
@@ -619,7 +618,7 @@ namespace InsuranceSmS
                 string prefix = "Age";
                 string appSetting = prefix + c.Name;
                 SmSText.Text = ConfigurationManager.AppSettings[appSetting];
-                string appSettingLabel = prefix + (c).Name + "Label";
+                string appSettingLabel = prefix + c.Name + "Label";
                 SmSEmailHeader.Text = ConfigurationManager.AppSettings[appSettingLabel];
             }
             catch (Exception ex)
@@ -688,10 +687,10 @@ namespace InsuranceSmS
                     sendhour = LaterSendTime.Value.ToString("HH");
                     sendminute = LaterSendTime.Value.ToString("mm");
                 }
-                string smsheadertext = "";
+                string headerText = "";
                 SmSEmailHeader.Invoke((MethodInvoker)delegate
                 {
-                    smsheadertext = SmSEmailHeader.Text.ToUpper().Trim();
+                    headerText = SmSEmailHeader.Text.ToUpper().Trim();
                 }
                 );
                 // Fixed sender header passed to SendSmsViaGlobal.
@@ -821,7 +820,7 @@ namespace InsuranceSmS
                         }
                         SmSEmailHeader.Invoke((MethodInvoker)delegate
                         {
-                            smsheadertext = Globals.ClearValueFromChars(SmSEmailHeader.Text.ToUpper().Trim(),false);
+                            headerText = Globals.ClearValueFromChars(SmSEmailHeader.Text.ToUpper().Trim(),false);
                         }
             );
                         SendLogObject sendLogObject = new SendLogObject
@@ -830,7 +829,7 @@ namespace InsuranceSmS
                             Module = 3,
                             ModuleCode = Convert.ToInt32(AgentCode),
                             MobileNo = MobileToSend,
-                            Header = smsheadertext,
+                            Header = headerText,
                             Body = smSText,
                             Status = SmSResult,
                             StatusMessage = "",
@@ -878,7 +877,7 @@ namespace InsuranceSmS
         {
             try
             {
-                string aCommand = "DECLARE @KeyName INT, @KeyCode nVarChar(5)='" + KeyCode + "'" + Environment.NewLine +
+                string sql = "DECLARE @KeyName INT, @KeyCode nVarChar(5)='" + KeyCode + "'" + Environment.NewLine +
                                 "if @KeyCode = '' Return  " + Environment.NewLine +
                                 "--Create if not exists " + Environment.NewLine +
                                 "if not EXISTS(SELECT * FROM SAUTOKEY Where SAUTOKEY.KeyCode = @KeyCode)     " + Environment.NewLine +
@@ -904,7 +903,7 @@ namespace InsuranceSmS
                                 "       end catch;  " + Environment.NewLine +
                                 "   end; ";
                 // Null when no row comes back, and "error" on an exception.
-                return Globals.SqlToTable(aCommand).AsEnumerable().Select(dr => Convert.ToString(dr["KeyName"])).FirstOrDefault();
+                return Globals.SqlToTable(sql).AsEnumerable().Select(dr => Convert.ToString(dr["KeyName"])).FirstOrDefault();
             }
             catch(Exception ex)
             {
@@ -923,11 +922,11 @@ namespace InsuranceSmS
 
                 // Convert.ToBoolean returns false for a missing setting, so marking is off by
                 // default.
-                bool IwAgeMarkAllow = Convert.ToBoolean(ConfigurationManager.AppSettings["IwUpdateAllow"]);
-                string IwAgeMarkValue = ConfigurationManager.AppSettings["IwSmSAction"];
-                if (!IwAgeMarkAllow)
+                bool IwUpdateAllow = Convert.ToBoolean(ConfigurationManager.AppSettings["IwUpdateAllow"]);
+                string IwSmSAction = ConfigurationManager.AppSettings["IwSmSAction"];
+                if (!IwUpdateAllow)
                     return "0";
-                if (IwAgeMarkValue == "0" || IwAgeMarkValue == "")
+                if (IwSmSAction == "0" || IwSmSAction == "")
                     return "0";
                 string iwReason = "";
                 IwReason.Invoke((MethodInvoker)delegate
@@ -960,16 +959,16 @@ namespace InsuranceSmS
                     IwReasonValue = int.Parse(IwReasonValue, NumberStyles.Integer, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
                 }
                 string transactionDate = DateTime.Now.ToString("yyyyMMdd");
-                string aCode = GetAutoKey("AgeMa");
+                string key = GetAutoKey("AgeMa");
                 string queryInsert = "Begin Transaction" + Environment.NewLine +
                                      " insert into  fAgeMark (Agent,code, actiondate, actiontype, reason, notes, username, status)" + Environment.NewLine +
                                      " values  (cstmrcde,cde,'actdat',actpe,rson,'nts','usrnme','stats' )" + Environment.NewLine +
                                      "Commit Transaction  ";
                 // cstmrcde must be replaced before cde, because "cde" occurs inside "cstmrcde".
                 queryInsert = queryInsert.Replace("cstmrcde", Agent)
-                    .Replace("cde", aCode)
+                    .Replace("cde", key)
                     .Replace("actdat", transactionDate)
-                    .Replace("actpe", IwAgeMarkValue)
+                    .Replace("actpe", IwSmSAction)
                     .Replace("rson", IwReasonValue);
                 // Notes are cut to 198 characters, so a 250-character message keeps its first 198.
                 var noteToWrite = Notes.Length < 198 ? Notes : Notes.Substring(0, 198);
@@ -977,7 +976,7 @@ namespace InsuranceSmS
                     .Replace("nts", Globals.ClearValueFromChars(noteToWrite,false))
                     .Replace("usrnme", Username)
                     .Replace("stats", "Send"));
-                return aCode;
+                return key;
             }
             catch (Exception ex)
             {
