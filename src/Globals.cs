@@ -42,7 +42,7 @@ namespace InsuranceSmS
 
 
 
-        // 2.2 Concurrent dictionary to store SemaphoreSlim instances for different DBO connections
+        // Concurrent dictionary to store SemaphoreSlim instances for different DBO connections
         private static readonly ConcurrentDictionary<string, SemaphoreSlim> _semaphoreDict =
             new ConcurrentDictionary<string, SemaphoreSlim>
             {
@@ -51,7 +51,7 @@ namespace InsuranceSmS
                 ["MainRoad"] = new SemaphoreSlim(1, 1)
             };
 
-        // 2.3 Open a connection on demand and close it after use to handle a small number of concurrent queries
+        // Open a connection on demand and close it after use to handle a small number of concurrent queries
         public static DataTable MainSqlToTableNewConnection(string key, string SqlString, params SqlParameter[] parameters)
         {
             SemaphoreSlim semaphore = _semaphoreDict[key];
@@ -60,13 +60,13 @@ namespace InsuranceSmS
                 semaphore.Wait();
                 DataTable dt = null;
 
-                DBO sqliteConnection = CreateConnection(key);
-                if (sqliteConnection == null)
+                DBO newConnection = CreateConnection(key);
+                if (newConnection == null)
                 {
                     MessageBox.Show("Connection to DB is Null");
                     return null;
                 }
-                using (DBO connection = sqliteConnection)
+                using (DBO connection = newConnection)
                 {
                     if (connection != null)
                     {
@@ -95,12 +95,12 @@ namespace InsuranceSmS
             {
                 semaphore.Wait();
 
-                DBO sqliteConnection = CreateConnection(key);
-                if (sqliteConnection == null)
+                DBO newConnection = CreateConnection(key);
+                if (newConnection == null)
                 {
                     MessageBox.Show("Connection to DB is Null");
                 }
-                using (DBO connection = sqliteConnection)
+                using (DBO connection = newConnection)
                 {
                     if (connection != null)
                         connection.Fetch_dt(SqlString);
@@ -130,20 +130,20 @@ namespace InsuranceSmS
                     return null;
                 }
                 //this is a copy of the main connection
-                DBO tpm = new DBO();
+                DBO copy = new DBO();
                 if (key == "MainSql")
                 {
-                    tpm.UserName = conn.UserName;
-                    tpm.PassWord = conn.PassWord;
-                    tpm.DBpath = conn.DBpath;
-                    tpm.DataBaseName = conn.DataBaseName;
+                    copy.UserName = conn.UserName;
+                    copy.PassWord = conn.PassWord;
+                    copy.DBpath = conn.DBpath;
+                    copy.DataBaseName = conn.DataBaseName;
                 }
                 else
                 {
                     throw new Exception("Invalid key for connection");
                 }
 
-                return tpm;
+                return copy;
             }
             catch (Exception ex)
             {
