@@ -364,10 +364,7 @@ namespace InsuranceSmS
                     DateTime dateValue = DateTime.ParseExact(Input, origFormat, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None);
 
                     // Convert to the desired format
-                    string formattedDate = dateValue.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
-
-                    return formattedDate;
-                    
+                    return dateValue.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 else
                 {
@@ -401,8 +398,8 @@ namespace InsuranceSmS
             int ColumnsCount = dgv.Columns.Count;
 
             SaveFileDialog sfd = new SaveFileDialog();
-            string userName = Environment.ExpandEnvironmentVariables("%userprofile%");
-            string myDocumentsPath = Path.Combine(userName, "Documents");
+            string userProfile = Environment.ExpandEnvironmentVariables("%userprofile%");
+            string myDocumentsPath = Path.Combine(userProfile, "Documents");
             sfd.InitialDirectory = myDocumentsPath;
             sfd.Filter = "Excel Files (*.xlsx;*.xls;)|*.xlsx;*.xls;";
             sfd.FilterIndex = 1;
@@ -904,8 +901,8 @@ namespace InsuranceSmS
         {
             try
             {
-                var rssClient = new WebClient();
-                byte[] data = rssClient.DownloadData(address);
+                var webClient = new WebClient();
+                byte[] data = webClient.DownloadData(address);
                 return true;
             }
             catch
@@ -1117,16 +1114,16 @@ namespace InsuranceSmS
                         if (responseObject.Message != null)
                         {
                             string messageId = responseObject.Message[0].Id;
-                            string ch = responseObject.Message[0].Channel;
+                            string channel = responseObject.Message[0].Channel;
                             int SendErrorCode = responseObject.ErrorCode;
                             string SendErrorDescription = responseObject.ErrorMessage;
-                            string phonenumber__ = responseObject.Message[0].Phonenumber;
+                            string phoneNumber = responseObject.Message[0].Phonenumber;
                             string messageStatus = responseObject.Message[0].Status;
                             int messageErrorCode = responseObject.Message[0].ErrorCode;
-                            string TextMsgCode = "";
-                            if (ErrorCodesDescriptions.errorCodeDescriptions.TryGetValue(messageErrorCode, out TextMsgCode))
+                            string description = "";
+                            if (ErrorCodesDescriptions.errorCodeDescriptions.TryGetValue(messageErrorCode, out description))
                             {
-                                messageDescription = TextMsgCode;
+                                messageDescription = description;
                             }
                             else
                             {
