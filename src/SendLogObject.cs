@@ -57,13 +57,13 @@ namespace InsuranceSmS
             {
                 string sql = @"
                             INSERT INTO SendLogObjectTable (SendDate, Module, ModuleCode, MobileNo, Header, Body, Status, StatusMessage)
-                            VALUES (@SendDate, @Modle, @ModuleCode, @MobileNo, @Header, @Body, @Status, @StatusMessage);
+                            VALUES (@SendDate, @Module, @ModuleCode, @MobileNo, @Header, @Body, @Status, @StatusMessage);
                         ";
 
                 var parameters = new Dictionary<string, object>
                 {
                     { "@SendDate", SendDate.ToString("yyyy-MM-dd HH:mm:ss") },
-                    { "@Modle", Module },
+                    { "@Module", Module },
                     { "@ModuleCode", ModuleCode },
                     { "@MobileNo", MobileNo },
                     { "@Header", Header },
@@ -127,8 +127,7 @@ namespace InsuranceSmS
 											WHERE {sqlFilter}
 											ORDER BY SendDate DESC";
 
-                var result = await SqlLiteHelper.GetDataTableAsync(query);
-                return result;
+                return await SqlLiteHelper.GetDataTableAsync(query);
             }
             catch (Exception ex)
             {
@@ -153,8 +152,7 @@ namespace InsuranceSmS
                     { "@FromDate", FromDate },
                     { "@ToDate", ToDate }
                 };
-                var result = await SqlLiteHelper.GetDataTableAsync(sql, parameters);
-                return result;
+                return await SqlLiteHelper.GetDataTableAsync(sql, parameters);
             }
             catch (Exception ex)
             {
