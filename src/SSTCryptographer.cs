@@ -63,9 +63,7 @@ namespace InsuranceSmS
 
                 byte[] byteHash, byteBuff;
 
-                string strTempKey = strKey;
-
-                byteHash = objHashMD5.ComputeHash(System.Text.ASCIIEncoding.ASCII.GetBytes(strTempKey));
+                byteHash = objHashMD5.ComputeHash(System.Text.ASCIIEncoding.ASCII.GetBytes(strKey));
 
                 objDESCrypto.Key = byteHash;
                 objDESCrypto.Mode = System.Security.Cryptography.CipherMode.ECB;
@@ -94,9 +92,7 @@ namespace InsuranceSmS
 
                 byte[] byteHash, byteBuff;
 
-                string strTempKey = strKey;
-
-                byteHash = objHashMD5.ComputeHash(System.Text.ASCIIEncoding.ASCII.GetBytes(strTempKey));
+                byteHash = objHashMD5.ComputeHash(System.Text.ASCIIEncoding.ASCII.GetBytes(strKey));
 
                 objDESCrypto.Key = byteHash;
                 objDESCrypto.Mode = System.Security.Cryptography.CipherMode.ECB;
