@@ -42,7 +42,7 @@ namespace InsuranceSmS
 
 
 
-        // 2.2 Concurrent dictionary to store SemaphoreSlim instances for different DBO connections
+        // Concurrent dictionary to store SemaphoreSlim instances for different DBO connections
         private static readonly ConcurrentDictionary<string, SemaphoreSlim> _semaphoreDict =
             new ConcurrentDictionary<string, SemaphoreSlim>
             {
@@ -51,7 +51,7 @@ namespace InsuranceSmS
                 ["MainRoad"] = new SemaphoreSlim(1, 1)
             };
 
-        // 2.3 Open a connection on demand and close it after use to handle a small number of concurrent queries
+        // Open a connection on demand and close it after use to handle a small number of concurrent queries
         public static DataTable MainSqlToTableNewConnection(string key, string SqlString, params SqlParameter[] parameters)
         {
             SemaphoreSlim semaphore = _semaphoreDict[key];
@@ -60,13 +60,13 @@ namespace InsuranceSmS
                 semaphore.Wait();
                 DataTable dt = null;
 
-                DBO sqliteConnection = CreateConnection(key);
-                if (sqliteConnection == null)
+                DBO newConnection = CreateConnection(key);
+                if (newConnection == null)
                 {
                     MessageBox.Show("Connection to DB is Null");
                     return null;
                 }
-                using (DBO connection = sqliteConnection)
+                using (DBO connection = newConnection)
                 {
                     if (connection != null)
                     {
@@ -95,12 +95,12 @@ namespace InsuranceSmS
             {
                 semaphore.Wait();
 
-                DBO sqliteConnection = CreateConnection(key);
-                if (sqliteConnection == null)
+                DBO newConnection = CreateConnection(key);
+                if (newConnection == null)
                 {
                     MessageBox.Show("Connection to DB is Null");
                 }
-                using (DBO connection = sqliteConnection)
+                using (DBO connection = newConnection)
                 {
                     if (connection != null)
                         connection.Fetch_dt(SqlString);
@@ -130,20 +130,20 @@ namespace InsuranceSmS
                     return null;
                 }
                 //this is a copy of the main connection
-                DBO tpm = new DBO();
+                DBO copy = new DBO();
                 if (key == "MainSql")
                 {
-                    tpm.UserName = conn.UserName;
-                    tpm.PassWord = conn.PassWord;
-                    tpm.DBpath = conn.DBpath;
-                    tpm.DataBaseName = conn.DataBaseName;
+                    copy.UserName = conn.UserName;
+                    copy.PassWord = conn.PassWord;
+                    copy.DBpath = conn.DBpath;
+                    copy.DataBaseName = conn.DataBaseName;
                 }
                 else
                 {
                     throw new Exception("Invalid key for connection");
                 }
 
-                return tpm;
+                return copy;
             }
             catch (Exception ex)
             {
@@ -364,10 +364,7 @@ namespace InsuranceSmS
                     DateTime dateValue = DateTime.ParseExact(Input, origFormat, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None);
 
                     // Convert to the desired format
-                    string formattedDate = dateValue.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
-
-                    return formattedDate;
-                    
+                    return dateValue.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 else
                 {
@@ -401,8 +398,8 @@ namespace InsuranceSmS
             int ColumnsCount = dgv.Columns.Count;
 
             SaveFileDialog sfd = new SaveFileDialog();
-            string userName = Environment.ExpandEnvironmentVariables("%userprofile%");
-            string myDocumentsPath = Path.Combine(userName, "Documents");
+            string userProfile = Environment.ExpandEnvironmentVariables("%userprofile%");
+            string myDocumentsPath = Path.Combine(userProfile, "Documents");
             sfd.InitialDirectory = myDocumentsPath;
             sfd.Filter = "Excel Files (*.xlsx;*.xls;)|*.xlsx;*.xls;";
             sfd.FilterIndex = 1;
@@ -904,8 +901,8 @@ namespace InsuranceSmS
         {
             try
             {
-                var rssClient = new WebClient();
-                byte[] data = rssClient.DownloadData(address);
+                var webClient = new WebClient();
+                byte[] data = webClient.DownloadData(address);
                 return true;
             }
             catch
@@ -1117,16 +1114,16 @@ namespace InsuranceSmS
                         if (responseObject.Message != null)
                         {
                             string messageId = responseObject.Message[0].Id;
-                            string ch = responseObject.Message[0].Channel;
+                            string channel = responseObject.Message[0].Channel;
                             int SendErrorCode = responseObject.ErrorCode;
                             string SendErrorDescription = responseObject.ErrorMessage;
-                            string phonenumber__ = responseObject.Message[0].Phonenumber;
+                            string phoneNumber = responseObject.Message[0].Phonenumber;
                             string messageStatus = responseObject.Message[0].Status;
                             int messageErrorCode = responseObject.Message[0].ErrorCode;
-                            string TextMsgCode = "";
-                            if (ErrorCodesDescriptions.errorCodeDescriptions.TryGetValue(messageErrorCode, out TextMsgCode))
+                            string description = "";
+                            if (ErrorCodesDescriptions.errorCodeDescriptions.TryGetValue(messageErrorCode, out description))
                             {
-                                messageDescription = TextMsgCode;
+                                messageDescription = description;
                             }
                             else
                             {
