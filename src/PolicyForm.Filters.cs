@@ -21,8 +21,8 @@ namespace InsuranceSmS
         {
             try
             {
-                string SqlFilterIssueDateFrom = " and Fpolicy.EffectiveDate between '" + FromEffectiveDate.Value.ToString("yyyyMMdd") + "' and '" + ToEffectiveDate.Value.ToString("yyyyMMdd") + "'" + Environment.NewLine;
-                string SqlFilterEffectiveDateFrom = UseIssueDate.Checked ? " and Fpolicy.IssueDate  between '" + FromIssueDate.Value.ToString("yyyyMMdd") + "' and '" + ToIssueDate.Value.ToString("yyyyMMdd") + "'" + Environment.NewLine : "";
+                string SqlFilterEffectiveDateFrom = " and Fpolicy.EffectiveDate between '" + FromEffectiveDate.Value.ToString("yyyyMMdd") + "' and '" + ToEffectiveDate.Value.ToString("yyyyMMdd") + "'" + Environment.NewLine;
+                string SqlFilterIssueDateFrom = UseIssueDate.Checked ? " and Fpolicy.IssueDate  between '" + FromIssueDate.Value.ToString("yyyyMMdd") + "' and '" + ToIssueDate.Value.ToString("yyyyMMdd") + "'" + Environment.NewLine : "";
                 string SqlFilterCancelDateFrom = UseCancelDate.Checked ? " and Fpolicy.CancelDate  between '" + FromCancelDate.Value.ToString("yyyyMMdd") + "' and '" + ToCancelDate.Value.ToString("yyyyMMdd") + "'" + Environment.NewLine : "";
                 string SqlFilterExpireDateFrom = UseExpireDate.Checked ? " and Fpolicy.ExpDate  between '" + FromExpireDate.Value.ToString("yyyyMMdd") + "' and '" + ToExpireDate.Value.ToString("yyyyMMdd") + "'" + Environment.NewLine : "";
                 string SqlFilterPolicyPayment = "";
@@ -91,15 +91,15 @@ namespace InsuranceSmS
                 string CheckedNotExistsCovers = GetCheckedCoverAndBranches(NotExistingCoverGrid);
 
                 string FilterNotExistsCover = CheckedNotExistsCovers == "" ? "" : " and fpolicy.policycode not in (select fpolicy.policycode from fpolicy,fpocover where fpolicy.policycode=fpocover.policy poleffectve polexpre poliss polCancel  and cover in (" + CheckedNotExistsCovers + ")  )" + Environment.NewLine;
-                FilterNotExistsCover = FilterNotExistsCover.Replace("poleffectve", SqlFilterIssueDateFrom);
+                FilterNotExistsCover = FilterNotExistsCover.Replace("poleffectve", SqlFilterEffectiveDateFrom);
                 FilterNotExistsCover = FilterNotExistsCover.Replace("polexpre", SqlFilterExpireDateFrom);
-                FilterNotExistsCover = FilterNotExistsCover.Replace("poliss", SqlFilterEffectiveDateFrom);
+                FilterNotExistsCover = FilterNotExistsCover.Replace("poliss", SqlFilterIssueDateFrom);
                 FilterNotExistsCover = FilterNotExistsCover.Replace("polCancel", SqlFilterCancelDateFrom);
                 FilterNotExistsCover = FilterNotExistsCover.Replace("andcoverin", CheckedExistsCovers);
                 string FilterExistsCovers = CheckedExistsCovers == "" ? "" : " and fpolicy.policycode  in (select fpolicy.policycode from fpolicy,fpocover where fpolicy.policycode=fpocover.policy poleffectve polexpre poliss polCancel  and cover in (" + CheckedExistsCovers + ")  )" + Environment.NewLine;
-                FilterExistsCovers = FilterExistsCovers.Replace("poleffectve", SqlFilterIssueDateFrom);
+                FilterExistsCovers = FilterExistsCovers.Replace("poleffectve", SqlFilterEffectiveDateFrom);
                 FilterExistsCovers = FilterExistsCovers.Replace("polexpre", SqlFilterExpireDateFrom);
-                FilterExistsCovers = FilterExistsCovers.Replace("poliss", SqlFilterEffectiveDateFrom);
+                FilterExistsCovers = FilterExistsCovers.Replace("poliss", SqlFilterIssueDateFrom);
                 FilterExistsCovers = FilterExistsCovers.Replace("polCancel", SqlFilterCancelDateFrom);
                 FilterExistsCovers = FilterExistsCovers.Replace("andcoverin", CheckedExistsCovers);
                 string CuutomerHasEmail = "";
@@ -111,7 +111,7 @@ namespace InsuranceSmS
                 {
                     CuutomerHasEmail = " and (Fcustomr.Email IS  NULL OR Fcustomr.Email NOT LIKE '%_@_%._%' )";
                 }
-                string SqlFilterResults = SqlFilterIssueDateFrom + SqlFilterEffectiveDateFrom + SqlFilterCancelDateFrom + SqlFilterExpireDateFrom +
+                string SqlFilterResults = SqlFilterEffectiveDateFrom + SqlFilterIssueDateFrom + SqlFilterCancelDateFrom + SqlFilterExpireDateFrom +
                     SqlFilterPolicyPayment + SqlFilterSalesman + SqlFilterCollecor + SqlFilterRenewIt +
                     SqlFilterApplyDuration + SqlFilterApplyGross +
                     SqlFilterPolicyValid + SqlFilterBranches + SqlFilterInscos + SqlFilterPolicyCategory +
