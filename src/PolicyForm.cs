@@ -318,13 +318,13 @@ namespace InsuranceSmS
 
 
 
-                int Temp1;
+                int CoverPanelWidth;
                 // The two cover panels share the width left over after the insurer panel. For
                 // example a 1000 px tab with a 300 px insurer panel gives each panel 350 px;
                 // integer division drops any odd pixel.
-                Temp1 = (PolicySelectionTab.Width - InscoPanel.Width) / 2;
-                ExistingCoversPanel.Width = Temp1;
-                NotExistingCoversPanel.Width = Temp1;
+                CoverPanelWidth = (PolicySelectionTab.Width - InscoPanel.Width) / 2;
+                ExistingCoversPanel.Width = CoverPanelWidth;
+                NotExistingCoversPanel.Width = CoverPanelWidth;
                 ExistingCoversPanel.Dock = DockStyle.Left;
                 NotExistingCoversPanel.Dock = DockStyle.Left;
 
@@ -379,8 +379,8 @@ namespace InsuranceSmS
         {
             try
             {
-                DataTable dt1;
-                DataTable dt2;
+                DataTable branches;
+                DataTable inscos;
                 try
                 {
                     WaitLabel.Visible = true;
@@ -389,8 +389,8 @@ namespace InsuranceSmS
                     string sql = "select CAST(0 AS BIT) as Chk,BranchCode,Description From dbo.Fbranch where inactive=0";
                     // The query runs on a worker thread so the form stays responsive; execution
                     // then returns to the UI thread before the DataSource is bound.
-                    dt1 = await Task.Run(() => Globals.MainSqlToTableNewConnection("MainSql", sql));
-                    BranchGrid.DataSource = dt1;
+                    branches = await Task.Run(() => Globals.MainSqlToTableNewConnection("MainSql", sql));
+                    BranchGrid.DataSource = branches;
                     BranchGrid.ReadOnly = false;
                     BranchGrid.Columns["Chk"].HeaderText = "Επιλογή";
                     BranchGrid.Columns["Chk"].DisplayIndex = 0;
@@ -410,8 +410,8 @@ namespace InsuranceSmS
                     // The branch and insurer grids load one after the other; a failure in the
                     // first query skips the insurer grid and everything after it.
                     sql = "select CAST(0 AS BIT) as Chk,Code,Description From dbo.Finscomp where inactive=0";
-                    dt2 = await Task.Run(() => Globals.MainSqlToTableNewConnection("MainSql", sql));
-                    InscoGrid.DataSource = dt2;
+                    inscos = await Task.Run(() => Globals.MainSqlToTableNewConnection("MainSql", sql));
+                    InscoGrid.DataSource = inscos;
                     InscoGrid.ReadOnly = false;
                     InscoGrid.Columns["Chk"].HeaderText = "Επιλογή";
                     InscoGrid.Columns["Chk"].DisplayIndex = 0;
@@ -431,7 +431,7 @@ namespace InsuranceSmS
 
                     // The result is only awaited, never read; FillPoTypeGrid runs on a worker
                     // thread here but on the UI thread from NewRenew_Click.
-                    bool Temp1 = await Task.Run(() => FillPoTypeGrid());
+                    await Task.Run(() => FillPoTypeGrid());
 
                     // These handlers set combo box text and swap TextChanged handlers, so they run
                     // here on the UI thread; FillNotExistingCoverGrid, FillExistingCoverGrid and
@@ -613,33 +613,33 @@ namespace InsuranceSmS
             {
                 // One handler serves six buttons; the button's Name picks the grid and whether to
                 // tick or untick it, and any other name does nothing.
-                System.Windows.Forms.Button Temp = (System.Windows.Forms.Button)sender;
-                if (Temp.Name == "CheckAll")
+                System.Windows.Forms.Button button = (System.Windows.Forms.Button)sender;
+                if (button.Name == "CheckAll")
                 {
                     CheckUncheckDatagrid(PolicyCategoryGrid, true);
 
                 }
-                else if (Temp.Name == "UnCheckAll")
+                else if (button.Name == "UnCheckAll")
                 {
 
                     CheckUncheckDatagrid(PolicyCategoryGrid, false);
                 }
-                else if (Temp.Name == "CheckAllAgents")
+                else if (button.Name == "CheckAllAgents")
                 {
 
                     CheckUncheckDatagrid(AgentsGrid, true);
                 }
-                else if (Temp.Name == "UnCheckAllAgents")
+                else if (button.Name == "UnCheckAllAgents")
                 {
 
                     CheckUncheckDatagrid(AgentsGrid, false);
                 }
-                else if (Temp.Name == "CheckAllResults")
+                else if (button.Name == "CheckAllResults")
                 {
 
                     CheckUncheckDatagrid(ResultsGrid, true);
                 }
-                else if (Temp.Name == "UnCheckAllResults")
+                else if (button.Name == "UnCheckAllResults")
                 {
 
                     CheckUncheckDatagrid(ResultsGrid, false);
