@@ -50,67 +50,67 @@ namespace InsuranceSmS
         {
             try
             {
-                var obj = await PolicyObject.GetPolicyObject(id.ToString());
-                if (obj != null)
+                var profile = await PolicyObject.GetPolicyObject(id.ToString());
+                if (profile != null)
                 {
-                    ProfileId.Text = obj.Id.ToString();
-                    SmSText.Text = obj.SmSBody;
-                    ProfileHeader.Text = obj.Header;
-                    AllNewProposals.Checked = obj.AllNewProposals;
-                    NewRenew.Checked = obj.NewRenew;
-                    Proposals.Checked = obj.Proposals;
+                    ProfileId.Text = profile.Id.ToString();
+                    SmSText.Text = profile.SmSBody;
+                    ProfileHeader.Text = profile.Header;
+                    AllNewProposals.Checked = profile.AllNewProposals;
+                    NewRenew.Checked = profile.NewRenew;
+                    Proposals.Checked = profile.Proposals;
                     await FillPoTypeGrid();
-                    UseIssueDate.Checked = obj.UseIssueDate;
-                    UseCancelDate.Checked = obj.UseCancelDate;
-                    UseExpireDate.Checked = obj.UseExpireDate;
-                    AllRenewit.Checked = obj.AllRenewit;
-                    RenewIt.Checked = obj.RenewIt;
-                    NotRenewIt.Checked = obj.NotRenewIt;
-                    UseDuration.Checked = obj.UseDuration;
-                    UseGross.Checked = obj.UseGross;
-                    AllValid.Checked = obj.AllValid;
-                    PolicyValid.Checked = obj.PolicyValid;
-                    PolicyNotValid.Checked = obj.PolicyNotValid;
-                    AllEmail.Checked = obj.AllEmail;
-                    HasEmail.Checked = obj.HasEmail;
-                    NotHasEmail.Checked = obj.NotHasEmail;
-                    PaidUnPaid.Checked = obj.PaidUnPaid;
-                    PayedChk.Checked = obj.PayedChk;
-                    UnPaidChk.Checked = obj.UnPaidChk;
-                    AgentSelectCheck.Checked = obj.AgentSelectCheck;
+                    UseIssueDate.Checked = profile.UseIssueDate;
+                    UseCancelDate.Checked = profile.UseCancelDate;
+                    UseExpireDate.Checked = profile.UseExpireDate;
+                    AllRenewit.Checked = profile.AllRenewit;
+                    RenewIt.Checked = profile.RenewIt;
+                    NotRenewIt.Checked = profile.NotRenewIt;
+                    UseDuration.Checked = profile.UseDuration;
+                    UseGross.Checked = profile.UseGross;
+                    AllValid.Checked = profile.AllValid;
+                    PolicyValid.Checked = profile.PolicyValid;
+                    PolicyNotValid.Checked = profile.PolicyNotValid;
+                    AllEmail.Checked = profile.AllEmail;
+                    HasEmail.Checked = profile.HasEmail;
+                    NotHasEmail.Checked = profile.NotHasEmail;
+                    PaidUnPaid.Checked = profile.PaidUnPaid;
+                    PayedChk.Checked = profile.PayedChk;
+                    UnPaidChk.Checked = profile.UnPaidChk;
+                    AgentSelectCheck.Checked = profile.AgentSelectCheck;
                     // AgentsGrid is refilled only when agent selection is on. Otherwise the check
                     // at the end runs against whatever rows it already holds.
-                    if (obj.AgentSelectCheck)
+                    if (profile.AgentSelectCheck)
                     {
                         AgentsGrid.Visible = true;
                         await FillAgentsGrid();
                     }
-                    PolicyPayment.Text = obj.PolicyPayment;
-                    Salesman.Text = obj.Salesman;
-                    Collector.Text = obj.Collector;
-                    CustomerCategory.Text = obj.CustomerCategory;
-                    CustomerPayment.Text = obj.CustomerPayment;
-                    CustomerGroup1.Text = obj.CustomerGroup1;
-                    CustomerGroup2.Text = obj.CustomerGroup2;
-                    AgentCategory.Text = obj.AgentCategory;
-                    AgentGroup1.Text = obj.AgentGroup1;
-                    AgentGroup2.Text = obj.AgentGroup2;
-                    FromDuration.Text = obj.FromDuration;
-                    ToDuration.Text = obj.ToDuration;
-                    FromGross.Text = obj.FromGross;
-                    ΤοGross.Text = obj.ΤοGross;
-                    AgentCodeException.Text = obj.AgentCodeException;
-                    AgentCodeOnly.Text = obj.AgentCodeOnly;
+                    PolicyPayment.Text = profile.PolicyPayment;
+                    Salesman.Text = profile.Salesman;
+                    Collector.Text = profile.Collector;
+                    CustomerCategory.Text = profile.CustomerCategory;
+                    CustomerPayment.Text = profile.CustomerPayment;
+                    CustomerGroup1.Text = profile.CustomerGroup1;
+                    CustomerGroup2.Text = profile.CustomerGroup2;
+                    AgentCategory.Text = profile.AgentCategory;
+                    AgentGroup1.Text = profile.AgentGroup1;
+                    AgentGroup2.Text = profile.AgentGroup2;
+                    FromDuration.Text = profile.FromDuration;
+                    ToDuration.Text = profile.ToDuration;
+                    FromGross.Text = profile.FromGross;
+                    ΤοGross.Text = profile.ΤοGross;
+                    AgentCodeException.Text = profile.AgentCodeException;
+                    AgentCodeOnly.Text = profile.AgentCodeOnly;
                     // Every row is overwritten, and rows missing from the saved list are
                     // unchecked. Each grid must already hold its rows, or nothing is marked.
-                    CheckItemsInIntGrid(AgentsGrid, obj.AgentsGrid, "Code");
-                    CheckItemsInStringGrid(BranchGrid, obj.BranchGrid, "BranchCode");
+                    CheckItemsInIntGrid(AgentsGrid, profile.AgentsGrid, "Code");
+                    CheckItemsInStringGrid(BranchGrid, profile.BranchGrid, "BranchCode");
                     // This grid is matched as integers on its BranchCode column, while BranchGrid
                     // is matched as strings.
-                    CheckItemsInIntGrid(PolicyCategoryGrid, obj.PolicyCategoryGrid, "BranchCode");
-                    CheckItemsInIntGrid(InscoGrid, obj.InscoGrid, "Code");
-                    CheckItemsInStringGrid(ExistingCoverGrid, obj.ExistingCoverGrid, "BranchCode");
-                    CheckItemsInStringGrid(NotExistingCoverGrid, obj.NotExistingCoverGrid, "BranchCode");
+                    CheckItemsInIntGrid(PolicyCategoryGrid, profile.PolicyCategoryGrid, "BranchCode");
+                    CheckItemsInIntGrid(InscoGrid, profile.InscoGrid, "Code");
+                    CheckItemsInStringGrid(ExistingCoverGrid, profile.ExistingCoverGrid, "BranchCode");
+                    CheckItemsInStringGrid(NotExistingCoverGrid, profile.NotExistingCoverGrid, "BranchCode");
                     MessageBox.Show("Profile:" + Environment.NewLine + ProfileHeader.Text + " " + Environment.NewLine +" " + Environment.NewLine + "Εχει οριστεί. Συμπληρώστε τις Ημερομηνίες που επιθυμείτε.", "Ενημέρωση",MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
