@@ -77,7 +77,7 @@ namespace InsuranceSmS
             this.AgentSelectCheck = new System.Windows.Forms.CheckBox();
             this.PolicyDates = new System.Windows.Forms.Panel();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.ΤοGross = new System.Windows.Forms.TextBox();
+            this.ToGross = new System.Windows.Forms.TextBox();
             this.label19 = new System.Windows.Forms.Label();
             this.label24 = new System.Windows.Forms.Label();
             this.FromGross = new System.Windows.Forms.TextBox();
@@ -1053,7 +1053,7 @@ namespace InsuranceSmS
             // panel5
             // 
             this.panel5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel5.Controls.Add(this.ΤοGross);
+            this.panel5.Controls.Add(this.ToGross);
             this.panel5.Controls.Add(this.label19);
             this.panel5.Controls.Add(this.label24);
             this.panel5.Controls.Add(this.FromGross);
@@ -1063,16 +1063,16 @@ namespace InsuranceSmS
             this.panel5.Size = new System.Drawing.Size(192, 30);
             this.panel5.TabIndex = 42;
             // 
-            // ΤοGross
+            // ToGross
             // 
-            this.ΤοGross.BackColor = System.Drawing.SystemColors.Info;
-            this.ΤοGross.Location = new System.Drawing.Point(131, 4);
-            this.ΤοGross.Name = "ΤοGross";
-            this.ΤοGross.Size = new System.Drawing.Size(43, 21);
-            this.ΤοGross.TabIndex = 70;
-            this.ΤοGross.Text = "9999";
-            this.ΤοGross.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.ΤοGross.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.AgentCodeException_KeyPress);
+            this.ToGross.BackColor = System.Drawing.SystemColors.Info;
+            this.ToGross.Location = new System.Drawing.Point(131, 4);
+            this.ToGross.Name = "ToGross";
+            this.ToGross.Size = new System.Drawing.Size(43, 21);
+            this.ToGross.TabIndex = 70;
+            this.ToGross.Text = "9999";
+            this.ToGross.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.ToGross.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.AgentCodeException_KeyPress);
             // 
             // label19
             // 

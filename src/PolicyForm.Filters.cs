@@ -53,7 +53,7 @@ namespace InsuranceSmS
                     SqlFilterRenewIt = " and Fpolicy.Renewit=0" + Environment.NewLine;
                 }
                 // What the user types goes to the query as parameters; the filter only names them.
-                FilterParameters = new List<SqlParameter> { new SqlParameter("@FromDuration", FromDuration.Text), new SqlParameter("@ToDuration", ToDuration.Text), new SqlParameter("@FromGross", FromGross.Text), new SqlParameter("@ToGross", ΤοGross.Text) };
+                FilterParameters = new List<SqlParameter> { new SqlParameter("@FromDuration", FromDuration.Text), new SqlParameter("@ToDuration", ToDuration.Text), new SqlParameter("@FromGross", FromGross.Text), new SqlParameter("@ToGross", ToGross.Text) };
                 string SqlFilterApplyDuration = UseDuration.Checked ? " and Fpolicy.Duration between @FromDuration and @ToDuration" + Environment.NewLine : "";
                 string SqlFilterApplyGross = UseGross.Checked ? " and Fpolicy.GrossPremium between @FromGross and @ToGross" + Environment.NewLine : "";
                 string SqlFilterPolicyValid = "";

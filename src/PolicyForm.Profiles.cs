@@ -98,7 +98,7 @@ namespace InsuranceSmS
                     FromDuration.Text = profile.FromDuration;
                     ToDuration.Text = profile.ToDuration;
                     FromGross.Text = profile.FromGross;
-                    ΤοGross.Text = profile.ΤοGross;
+                    ToGross.Text = profile.ToGross;
                     AgentCodeException.Text = profile.AgentCodeException;
                     AgentCodeOnly.Text = profile.AgentCodeOnly;
                     // Every row is overwritten, and rows missing from the saved list are

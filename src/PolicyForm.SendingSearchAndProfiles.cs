@@ -663,7 +663,7 @@ namespace InsuranceSmS
                     FromDuration = FromDuration.Text,
                     ToDuration = ToDuration.Text,
                     FromGross = FromGross.Text,
-                    ΤοGross = ΤοGross.Text,
+                    ToGross = ToGross.Text,
                     AgentCodeException = AgentCodeException.Text,
                     AgentCodeOnly = AgentCodeOnly.Text,
                     AgentsGrid = GetCheckedIntItems(AgentsGrid, "Code"),

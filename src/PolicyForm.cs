@@ -102,7 +102,7 @@ namespace InsuranceSmS
         private System.Windows.Forms.DataGridView NotExistingCoverGrid;
         private System.Windows.Forms.Label NotExistingCoverGridLabel;
         private System.Windows.Forms.Panel panel5;
-        private System.Windows.Forms.TextBox ΤοGross;
+        private System.Windows.Forms.TextBox ToGross;
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.TextBox FromGross;

@@ -46,7 +46,7 @@ namespace InsuranceSmS
         public string FromDuration { get; set; }
         public string ToDuration { get; set; }
         public string FromGross { get; set; }
-        public string ΤοGross { get; set; }
+        public string ToGross { get; set; }
         public string AgentCodeException { get; set; }
         public string AgentCodeOnly{ get; set; }
         public List<int> AgentsGrid { get; set; }
@@ -216,7 +216,7 @@ namespace InsuranceSmS
                     { "@FromDuration", FromDuration },
                     { "@ToDuration", ToDuration },
                     { "@FromGross", FromGross },
-                    { "@ΤοGross", ΤοGross },
+                    { "@ΤοGross", ToGross },
                     { "@AgentCodeException", AgentCodeException },
                     { "@AgentCodeOnly", AgentCodeOnly },
                     { "@AgentsGrid", string.Join(",", AgentsGrid) },
@@ -308,7 +308,7 @@ namespace InsuranceSmS
                     FromDuration = row["FromDuration"].ToString(),
                     ToDuration = row["ToDuration"].ToString(),
                     FromGross = row["FromGross"].ToString(),
-                    ΤοGross = row["ΤοGross"].ToString(),
+                    ToGross = row["ΤοGross"].ToString(),
                     AgentCodeException = row["AgentCodeException"].ToString(),
                     AgentCodeOnly = row["AgentCodeOnly"].ToString(),
 

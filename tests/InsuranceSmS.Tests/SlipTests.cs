@@ -143,7 +143,7 @@ namespace InsuranceSmS.Tests
                 Assert.True(Ui.Get<Panel>(policies, "panel4").Enabled, "the duration range (panel4) stays disabled");
 
                 Ui.Get<TextBox>(policies, "FromGross").Text = "300";
-                Ui.Get<TextBox>(policies, "ΤοGross").Text = "1000";   // Greek Τ and ο, as the designer names it
+                Ui.Get<TextBox>(policies, "ToGross").Text = "1000";
                 Ui.Get<TextBox>(policies, "FromDuration").Text = "12";
                 Ui.Get<TextBox>(policies, "ToDuration").Text = "12";
                 ApplyPolicyFilter(policies);
