@@ -61,7 +61,7 @@ namespace InsuranceSmS
         {
             try
             {
-                string sql = $@"
+                string sql = @"
                     CREATE TABLE IF NOT EXISTS PolicyObjectTable (
                         Id INTEGER PRIMARY KEY AUTOINCREMENT,
                         Header TEXT,
@@ -248,8 +248,7 @@ namespace InsuranceSmS
         {
             try
             {
-                var result = await SqlLiteHelper.GetDataTableAsync("SELECT Id,Header,SmSBody FROM PolicyObjectTable");
-                return result;
+                return await SqlLiteHelper.GetDataTableAsync("SELECT Id,Header,SmSBody FROM PolicyObjectTable");
             }
             catch (Exception ex)
             {
@@ -270,7 +269,7 @@ namespace InsuranceSmS
                 }
 
                 DataRow row = dataTable.Rows[0];
-                PolicyObject policyObject = new PolicyObject
+                return new PolicyObject
                 {
                     Id = Convert.ToInt32(row["Id"]),
                     Header = row["Header"].ToString(),
@@ -321,7 +320,6 @@ namespace InsuranceSmS
 
                     SmSBody = row["SmSBody"].ToString()
                 };
-                return policyObject;
             }
             catch (Exception ex)
             {
@@ -334,9 +332,8 @@ namespace InsuranceSmS
         {
             try
             {
-                var result = await SqlLiteHelper.ExecuteSqlAsync("DELETE FROM PolicyObjectTable WHERE Id=@Id",
+                return await SqlLiteHelper.ExecuteSqlAsync("DELETE FROM PolicyObjectTable WHERE Id=@Id",
                     new Dictionary<string, object> { { "@Id", Id } });
-                return result;
             }
             catch (Exception ex)
             {
