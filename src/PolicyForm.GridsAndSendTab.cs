@@ -369,7 +369,7 @@ namespace InsuranceSmS
                 {
                     // This sets every row's Chk to the same value, including rows that
                     // ModifyResultsGrid unchecked for a bad mobile.
-                    dataGridView.Rows[i].Cells["Chk"].Value = CheckAll ? true : false;
+                    dataGridView.Rows[i].Cells["Chk"].Value = CheckAll;
                 }
             }
             catch (Exception ex)
@@ -577,9 +577,9 @@ namespace InsuranceSmS
                 string Base = "Pol";
                 // For example, radio Text3 reads the body from PolText3 and the header from
                 // PolText3Label.
-                string KeyToFindText = Base + textRadioButton.Name.ToString();
+                string KeyToFindText = Base + textRadioButton.Name;
                 SmSText.Text = ConfigurationManager.AppSettings[KeyToFindText];
-                string KeyToFindLabel = Base + textRadioButton.Name.ToString() + "Label";
+                string KeyToFindLabel = Base + textRadioButton.Name + "Label";
                 SmSEmailHeader.Text = ConfigurationManager.AppSettings[KeyToFindLabel];
             }
             catch (Exception ex)

@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Configuration;
 using InsuranceSmS.Classes;
-using InsuranceSmS;
 
 
 namespace InsuranceSmS
