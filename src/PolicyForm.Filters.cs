@@ -37,11 +37,11 @@ namespace InsuranceSmS
                     string[] words = Salesman.Text.Split(',');
                     SqlFilterSalesman = " and Fpolicy.Salesman=" + words[1].Replace("(", "").Replace(")", "") + Environment.NewLine;
                 }
-                string SqlFilterCollecor = "";
+                string SqlFilterCollector = "";
                 if (!string.IsNullOrEmpty(Collector.Text))
                 {
                     string[] words = Collector.Text.Split(',');
-                    SqlFilterCollecor = " and Fpolicy.Collector=" + words[1].Replace("(", "").Replace(")", "") + Environment.NewLine;
+                    SqlFilterCollector = " and Fpolicy.Collector=" + words[1].Replace("(", "").Replace(")", "") + Environment.NewLine;
                 }
                 string SqlFilterRenewIt = "";
                 if (RenewIt.Checked == true)
@@ -71,7 +71,7 @@ namespace InsuranceSmS
                 string SqlFilterInscos = CheckedInscos == "" ? "" : " and Fpolicy.Insco in (" + CheckedInscos + ")" + Environment.NewLine;
                 string CheckedPolicyCategory = GetCheckedCoverAndBranches(PolicyCategoryGrid);
                 string SqlFilterPolicyCategory = CheckedPolicyCategory == "" ? "" : " and Fpolicy.Category in (" + CheckedPolicyCategory + ")" + Environment.NewLine;
-                string SqlFilterCustomerCategoryh = string.IsNullOrEmpty(CustomerCategory.Text) ? "" : " and Fcustomr.Category='" + CustomerCategory.Text.Replace("'", "''") + "'" + Environment.NewLine;
+                string SqlFilterCustomerCategory = string.IsNullOrEmpty(CustomerCategory.Text) ? "" : " and Fcustomr.Category='" + CustomerCategory.Text.Replace("'", "''") + "'" + Environment.NewLine;
                 string SqlFilterCustomerPayment = "";
                 if (!string.IsNullOrEmpty(CustomerPayment.Text))
                 {
@@ -102,21 +102,21 @@ namespace InsuranceSmS
                 FilterExistsCovers = FilterExistsCovers.Replace("poliss", SqlFilterIssueDateFrom);
                 FilterExistsCovers = FilterExistsCovers.Replace("polCancel", SqlFilterCancelDateFrom);
                 FilterExistsCovers = FilterExistsCovers.Replace("andcoverin", CheckedExistsCovers);
-                string CuutomerHasEmail = "";
+                string CustomerHasEmail = "";
                 if (HasEmail.Checked == true)
                 {
-                    CuutomerHasEmail = " and (Fcustomr.Email IS NOT NULL AND Fcustomr.Email LIKE '%_@_%._%')";
+                    CustomerHasEmail = " and (Fcustomr.Email IS NOT NULL AND Fcustomr.Email LIKE '%_@_%._%')";
                 }
                 else if (NotHasEmail.Checked == true)
                 {
-                    CuutomerHasEmail = " and (Fcustomr.Email IS  NULL OR Fcustomr.Email NOT LIKE '%_@_%._%' )";
+                    CustomerHasEmail = " and (Fcustomr.Email IS  NULL OR Fcustomr.Email NOT LIKE '%_@_%._%' )";
                 }
                 string SqlFilterResults = SqlFilterEffectiveDateFrom + SqlFilterIssueDateFrom + SqlFilterCancelDateFrom + SqlFilterExpireDateFrom +
-                    SqlFilterPolicyPayment + SqlFilterSalesman + SqlFilterCollecor + SqlFilterRenewIt +
+                    SqlFilterPolicyPayment + SqlFilterSalesman + SqlFilterCollector + SqlFilterRenewIt +
                     SqlFilterApplyDuration + SqlFilterApplyGross +
                     SqlFilterPolicyValid + SqlFilterBranches + SqlFilterInscos + SqlFilterPolicyCategory +
-                    FilterNotExistsCover + FilterExistsCovers + SqlFilterCustomerCategoryh + SqlFilterCustomerPayment + SqlFilterCustomerGroup1 +
-                    SqlFilterCustomerGroup2 + CuutomerHasEmail + SqlFilterAgentCategory + SqlFilterAgentGroup1 +
+                    FilterNotExistsCover + FilterExistsCovers + SqlFilterCustomerCategory + SqlFilterCustomerPayment + SqlFilterCustomerGroup1 +
+                    SqlFilterCustomerGroup2 + CustomerHasEmail + SqlFilterAgentCategory + SqlFilterAgentGroup1 +
                     SqlFilterAgentGroup2 + SqlFilterAgentCodeException + SqlFilterAgentCodeOnly + SqlFilterAgentCodeIncGrid;
                 return SqlFilterResults;
             }
