@@ -577,11 +577,11 @@ namespace InsuranceSmS
                 // drop-down and stay cached for the life of the form.
                 if (FilterCombo.Items.Count == 0)
                 {
-                    DataTable dt1 = await Task.Run(() => Globals.MainSqlToTableNewConnection("MainSql", sql));
+                    DataTable items = await Task.Run(() => Globals.MainSqlToTableNewConnection("MainSql", sql));
 
-                    foreach (DataRow row1 in dt1.Rows)
+                    foreach (DataRow row in items.Rows)
                     {
-                        FilterCombo.Items.Add(row1["ItemName"].ToString());
+                        FilterCombo.Items.Add(row["ItemName"].ToString());
                     }
                 }
 
