@@ -46,7 +46,7 @@ namespace InsuranceSmS
         public string FromDuration { get; set; }
         public string ToDuration { get; set; }
         public string FromGross { get; set; }
-        public string ΤοGross { get; set; }
+        public string ToGross { get; set; }
         public string AgentCodeException { get; set; }
         public string AgentCodeOnly{ get; set; }
         public List<int> AgentsGrid { get; set; }
@@ -61,7 +61,7 @@ namespace InsuranceSmS
         {
             try
             {
-                string sql = $@"
+                string sql = @"
                     CREATE TABLE IF NOT EXISTS PolicyObjectTable (
                         Id INTEGER PRIMARY KEY AUTOINCREMENT,
                         Header TEXT,
@@ -216,7 +216,7 @@ namespace InsuranceSmS
                     { "@FromDuration", FromDuration },
                     { "@ToDuration", ToDuration },
                     { "@FromGross", FromGross },
-                    { "@ΤοGross", ΤοGross },
+                    { "@ΤοGross", ToGross },
                     { "@AgentCodeException", AgentCodeException },
                     { "@AgentCodeOnly", AgentCodeOnly },
                     { "@AgentsGrid", string.Join(",", AgentsGrid) },
@@ -248,8 +248,7 @@ namespace InsuranceSmS
         {
             try
             {
-                var result = await SqlLiteHelper.GetDataTableAsync("SELECT Id,Header,SmSBody FROM PolicyObjectTable");
-                return result;
+                return await SqlLiteHelper.GetDataTableAsync("SELECT Id,Header,SmSBody FROM PolicyObjectTable");
             }
             catch (Exception ex)
             {
@@ -270,7 +269,7 @@ namespace InsuranceSmS
                 }
 
                 DataRow row = dataTable.Rows[0];
-                PolicyObject policyObject = new PolicyObject
+                return new PolicyObject
                 {
                     Id = Convert.ToInt32(row["Id"]),
                     Header = row["Header"].ToString(),
@@ -308,7 +307,7 @@ namespace InsuranceSmS
                     FromDuration = row["FromDuration"].ToString(),
                     ToDuration = row["ToDuration"].ToString(),
                     FromGross = row["FromGross"].ToString(),
-                    ΤοGross = row["ΤοGross"].ToString(),
+                    ToGross = row["ΤοGross"].ToString(),
                     AgentCodeException = row["AgentCodeException"].ToString(),
                     AgentCodeOnly = row["AgentCodeOnly"].ToString(),
 
@@ -321,7 +320,6 @@ namespace InsuranceSmS
 
                     SmSBody = row["SmSBody"].ToString()
                 };
-                return policyObject;
             }
             catch (Exception ex)
             {
@@ -334,9 +332,8 @@ namespace InsuranceSmS
         {
             try
             {
-                var result = await SqlLiteHelper.ExecuteSqlAsync("DELETE FROM PolicyObjectTable WHERE Id=@Id",
+                return await SqlLiteHelper.ExecuteSqlAsync("DELETE FROM PolicyObjectTable WHERE Id=@Id",
                     new Dictionary<string, object> { { "@Id", Id } });
-                return result;
             }
             catch (Exception ex)
             {

@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Configuration;
 using InsuranceSmS.Classes;
-using InsuranceSmS;
 
 
 namespace InsuranceSmS
@@ -663,7 +662,7 @@ namespace InsuranceSmS
                     FromDuration = FromDuration.Text,
                     ToDuration = ToDuration.Text,
                     FromGross = FromGross.Text,
-                    ΤοGross = ΤοGross.Text,
+                    ToGross = ToGross.Text,
                     AgentCodeException = AgentCodeException.Text,
                     AgentCodeOnly = AgentCodeOnly.Text,
                     AgentsGrid = GetCheckedIntItems(AgentsGrid, "Code"),

@@ -21,8 +21,8 @@ namespace InsuranceSmS
         {
             try
             {
-                string SqlFilterIssueDateFrom = " and Fpolicy.EffectiveDate between '" + FromEffectiveDate.Value.ToString("yyyyMMdd") + "' and '" + ToEffectiveDate.Value.ToString("yyyyMMdd") + "'" + Environment.NewLine;
-                string SqlFilterEffectiveDateFrom = UseIssueDate.Checked ? " and Fpolicy.IssueDate  between '" + FromIssueDate.Value.ToString("yyyyMMdd") + "' and '" + ToIssueDate.Value.ToString("yyyyMMdd") + "'" + Environment.NewLine : "";
+                string SqlFilterEffectiveDateFrom = " and Fpolicy.EffectiveDate between '" + FromEffectiveDate.Value.ToString("yyyyMMdd") + "' and '" + ToEffectiveDate.Value.ToString("yyyyMMdd") + "'" + Environment.NewLine;
+                string SqlFilterIssueDateFrom = UseIssueDate.Checked ? " and Fpolicy.IssueDate  between '" + FromIssueDate.Value.ToString("yyyyMMdd") + "' and '" + ToIssueDate.Value.ToString("yyyyMMdd") + "'" + Environment.NewLine : "";
                 string SqlFilterCancelDateFrom = UseCancelDate.Checked ? " and Fpolicy.CancelDate  between '" + FromCancelDate.Value.ToString("yyyyMMdd") + "' and '" + ToCancelDate.Value.ToString("yyyyMMdd") + "'" + Environment.NewLine : "";
                 string SqlFilterExpireDateFrom = UseExpireDate.Checked ? " and Fpolicy.ExpDate  between '" + FromExpireDate.Value.ToString("yyyyMMdd") + "' and '" + ToExpireDate.Value.ToString("yyyyMMdd") + "'" + Environment.NewLine : "";
                 string SqlFilterPolicyPayment = "";
@@ -37,11 +37,11 @@ namespace InsuranceSmS
                     string[] words = Salesman.Text.Split(',');
                     SqlFilterSalesman = " and Fpolicy.Salesman=" + words[1].Replace("(", "").Replace(")", "") + Environment.NewLine;
                 }
-                string SqlFilterCollecor = "";
+                string SqlFilterCollector = "";
                 if (!string.IsNullOrEmpty(Collector.Text))
                 {
                     string[] words = Collector.Text.Split(',');
-                    SqlFilterCollecor = " and Fpolicy.Collector=" + words[1].Replace("(", "").Replace(")", "") + Environment.NewLine;
+                    SqlFilterCollector = " and Fpolicy.Collector=" + words[1].Replace("(", "").Replace(")", "") + Environment.NewLine;
                 }
                 string SqlFilterRenewIt = "";
                 if (RenewIt.Checked == true)
@@ -53,7 +53,7 @@ namespace InsuranceSmS
                     SqlFilterRenewIt = " and Fpolicy.Renewit=0" + Environment.NewLine;
                 }
                 // What the user types goes to the query as parameters; the filter only names them.
-                FilterParameters = new List<SqlParameter> { new SqlParameter("@FromDuration", FromDuration.Text), new SqlParameter("@ToDuration", ToDuration.Text), new SqlParameter("@FromGross", FromGross.Text), new SqlParameter("@ToGross", ΤοGross.Text) };
+                FilterParameters = new List<SqlParameter> { new SqlParameter("@FromDuration", FromDuration.Text), new SqlParameter("@ToDuration", ToDuration.Text), new SqlParameter("@FromGross", FromGross.Text), new SqlParameter("@ToGross", ToGross.Text) };
                 string SqlFilterApplyDuration = UseDuration.Checked ? " and Fpolicy.Duration between @FromDuration and @ToDuration" + Environment.NewLine : "";
                 string SqlFilterApplyGross = UseGross.Checked ? " and Fpolicy.GrossPremium between @FromGross and @ToGross" + Environment.NewLine : "";
                 string SqlFilterPolicyValid = "";
@@ -71,7 +71,7 @@ namespace InsuranceSmS
                 string SqlFilterInscos = CheckedInscos == "" ? "" : " and Fpolicy.Insco in (" + CheckedInscos + ")" + Environment.NewLine;
                 string CheckedPolicyCategory = GetCheckedCoverAndBranches(PolicyCategoryGrid);
                 string SqlFilterPolicyCategory = CheckedPolicyCategory == "" ? "" : " and Fpolicy.Category in (" + CheckedPolicyCategory + ")" + Environment.NewLine;
-                string SqlFilterCustomerCategoryh = string.IsNullOrEmpty(CustomerCategory.Text) ? "" : " and Fcustomr.Category='" + CustomerCategory.Text.Replace("'", "''") + "'" + Environment.NewLine;
+                string SqlFilterCustomerCategory = string.IsNullOrEmpty(CustomerCategory.Text) ? "" : " and Fcustomr.Category='" + CustomerCategory.Text.Replace("'", "''") + "'" + Environment.NewLine;
                 string SqlFilterCustomerPayment = "";
                 if (!string.IsNullOrEmpty(CustomerPayment.Text))
                 {
@@ -91,32 +91,32 @@ namespace InsuranceSmS
                 string CheckedNotExistsCovers = GetCheckedCoverAndBranches(NotExistingCoverGrid);
 
                 string FilterNotExistsCover = CheckedNotExistsCovers == "" ? "" : " and fpolicy.policycode not in (select fpolicy.policycode from fpolicy,fpocover where fpolicy.policycode=fpocover.policy poleffectve polexpre poliss polCancel  and cover in (" + CheckedNotExistsCovers + ")  )" + Environment.NewLine;
-                FilterNotExistsCover = FilterNotExistsCover.Replace("poleffectve", SqlFilterIssueDateFrom);
+                FilterNotExistsCover = FilterNotExistsCover.Replace("poleffectve", SqlFilterEffectiveDateFrom);
                 FilterNotExistsCover = FilterNotExistsCover.Replace("polexpre", SqlFilterExpireDateFrom);
-                FilterNotExistsCover = FilterNotExistsCover.Replace("poliss", SqlFilterEffectiveDateFrom);
+                FilterNotExistsCover = FilterNotExistsCover.Replace("poliss", SqlFilterIssueDateFrom);
                 FilterNotExistsCover = FilterNotExistsCover.Replace("polCancel", SqlFilterCancelDateFrom);
                 FilterNotExistsCover = FilterNotExistsCover.Replace("andcoverin", CheckedExistsCovers);
                 string FilterExistsCovers = CheckedExistsCovers == "" ? "" : " and fpolicy.policycode  in (select fpolicy.policycode from fpolicy,fpocover where fpolicy.policycode=fpocover.policy poleffectve polexpre poliss polCancel  and cover in (" + CheckedExistsCovers + ")  )" + Environment.NewLine;
-                FilterExistsCovers = FilterExistsCovers.Replace("poleffectve", SqlFilterIssueDateFrom);
+                FilterExistsCovers = FilterExistsCovers.Replace("poleffectve", SqlFilterEffectiveDateFrom);
                 FilterExistsCovers = FilterExistsCovers.Replace("polexpre", SqlFilterExpireDateFrom);
-                FilterExistsCovers = FilterExistsCovers.Replace("poliss", SqlFilterEffectiveDateFrom);
+                FilterExistsCovers = FilterExistsCovers.Replace("poliss", SqlFilterIssueDateFrom);
                 FilterExistsCovers = FilterExistsCovers.Replace("polCancel", SqlFilterCancelDateFrom);
                 FilterExistsCovers = FilterExistsCovers.Replace("andcoverin", CheckedExistsCovers);
-                string CuutomerHasEmail = "";
+                string CustomerHasEmail = "";
                 if (HasEmail.Checked == true)
                 {
-                    CuutomerHasEmail = " and (Fcustomr.Email IS NOT NULL AND Fcustomr.Email LIKE '%_@_%._%')";
+                    CustomerHasEmail = " and (Fcustomr.Email IS NOT NULL AND Fcustomr.Email LIKE '%_@_%._%')";
                 }
                 else if (NotHasEmail.Checked == true)
                 {
-                    CuutomerHasEmail = " and (Fcustomr.Email IS  NULL OR Fcustomr.Email NOT LIKE '%_@_%._%' )";
+                    CustomerHasEmail = " and (Fcustomr.Email IS  NULL OR Fcustomr.Email NOT LIKE '%_@_%._%' )";
                 }
-                string SqlFilterResults = SqlFilterIssueDateFrom + SqlFilterEffectiveDateFrom + SqlFilterCancelDateFrom + SqlFilterExpireDateFrom +
-                    SqlFilterPolicyPayment + SqlFilterSalesman + SqlFilterCollecor + SqlFilterRenewIt +
+                string SqlFilterResults = SqlFilterEffectiveDateFrom + SqlFilterIssueDateFrom + SqlFilterCancelDateFrom + SqlFilterExpireDateFrom +
+                    SqlFilterPolicyPayment + SqlFilterSalesman + SqlFilterCollector + SqlFilterRenewIt +
                     SqlFilterApplyDuration + SqlFilterApplyGross +
                     SqlFilterPolicyValid + SqlFilterBranches + SqlFilterInscos + SqlFilterPolicyCategory +
-                    FilterNotExistsCover + FilterExistsCovers + SqlFilterCustomerCategoryh + SqlFilterCustomerPayment + SqlFilterCustomerGroup1 +
-                    SqlFilterCustomerGroup2 + CuutomerHasEmail + SqlFilterAgentCategory + SqlFilterAgentGroup1 +
+                    FilterNotExistsCover + FilterExistsCovers + SqlFilterCustomerCategory + SqlFilterCustomerPayment + SqlFilterCustomerGroup1 +
+                    SqlFilterCustomerGroup2 + CustomerHasEmail + SqlFilterAgentCategory + SqlFilterAgentGroup1 +
                     SqlFilterAgentGroup2 + SqlFilterAgentCodeException + SqlFilterAgentCodeOnly + SqlFilterAgentCodeIncGrid;
                 return SqlFilterResults;
             }
