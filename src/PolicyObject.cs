@@ -149,7 +149,7 @@ namespace InsuranceSmS
                            @PaidUnPaid, @PayedChk, @UnPaidChk, @AgentSelectCheck, @PolicyPayment, @Salesman,  
                            @Collector, @CustomerCategory, @CustomerPayment, @CustomerGroup1, @CustomerGroup2,  
                            @AgentCategory, @AgentGroup1, @AgentGroup2, @FromDuration, @ToDuration, @FromGross,  
-                           @ΤοGross, @AgentCodeException, @AgentCodeOnly, @AgentsGrid, @BranchGrid,  
+                           @ToGross, @AgentCodeException, @AgentCodeOnly, @AgentsGrid, @BranchGrid,  
                            @PolicyCategoryGrid, @InscoGrid, @ExistingCoverGrid, @NotExistingCoverGrid, @SmSBody  
                        );  
                        SELECT last_insert_rowid() as NewId;";
@@ -169,7 +169,7 @@ namespace InsuranceSmS
                            Collector = @Collector, CustomerCategory = @CustomerCategory, CustomerPayment = @CustomerPayment,  
                            CustomerGroup1 = @CustomerGroup1, CustomerGroup2 = @CustomerGroup2, AgentCategory = @AgentCategory,  
                            AgentGroup1 = @AgentGroup1, AgentGroup2 = @AgentGroup2, FromDuration = @FromDuration,  
-                           ToDuration = @ToDuration, FromGross = @FromGross, ΤοGross = @ΤοGross,  
+                           ToDuration = @ToDuration, FromGross = @FromGross, ΤοGross = @ToGross,  
                            AgentCodeException = @AgentCodeException, AgentCodeOnly = @AgentCodeOnly,  
                            AgentsGrid = @AgentsGrid, BranchGrid = @BranchGrid, PolicyCategoryGrid = @PolicyCategoryGrid,  
                            InscoGrid = @InscoGrid, ExistingCoverGrid = @ExistingCoverGrid, NotExistingCoverGrid = @NotExistingCoverGrid,  
@@ -216,7 +216,7 @@ namespace InsuranceSmS
                     { "@FromDuration", FromDuration },
                     { "@ToDuration", ToDuration },
                     { "@FromGross", FromGross },
-                    { "@ΤοGross", ToGross },
+                    { "@ToGross", ToGross },
                     { "@AgentCodeException", AgentCodeException },
                     { "@AgentCodeOnly", AgentCodeOnly },
                     { "@AgentsGrid", string.Join(",", AgentsGrid) },
